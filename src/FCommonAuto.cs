@@ -86,6 +86,7 @@ namespace Sunny.UI.Demo
             uiButton1.Size = new Size(100, 35);
             uiButton1.TabIndex = 0;
             uiButton1.Text = "uiButton1";
+            uiButton1.Click += new EventHandler(uiButton1_Click);
             // 
             // FCommonAuto
             // 

@@ -375,7 +375,7 @@ namespace Sunny.UI.Demo
                             DeceiveMessageList.Items[3].SubItems[1].Text = null;
                             LANTEDEX1014_W.ID = null;
                         }
-                        FCommon1.LANTEDEX1014_WriteIMEI_IP(LANTEDEX1014_W.DeviceIMEI[s], MODBUS.ucRxData, 0, "123", false);
+                        FCommon1.CommonRes.LANTEDEX1014_WriteIMEI_IP(LANTEDEX1014_W.DeviceIMEI[s], MODBUS.ucRxData, 0, "123", false);
                     }
                 }
             }

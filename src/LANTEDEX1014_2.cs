@@ -432,7 +432,7 @@ namespace Sunny.UI.Demo
             }
             my_port = my_port -1;
                 UDPsend = new UdpClient(new IPEndPoint(IPAddress.Parse(uiComboBox1.Text) , my_port));    //创建UdpClient对象，绑定到设备的IP及port
-                IPEndPoint remoteIpPoint = new IPEndPoint(IPAddress.Broadcast, 4002);  //创建一个终结点指向对方的IP及port，作为远端主机
+                IPEndPoint remoteIpPoint = new IPEndPoint(GlobalData.ApBroadcast, 4002);  //创建一个终结点指向对方的IP及port，作为远端主机
                 Thread th = new Thread(ReceiveMsg);      //创建接受数据线程
                 th.IsBackground = true;
                 th.Start(UDPsend);
@@ -441,7 +441,7 @@ namespace Sunny.UI.Demo
 
         private void UDP_Send(byte[] Data, ushort len)
         {
-            IPEndPoint remoteIpPoint = new IPEndPoint(IPAddress.Broadcast, 4002);
+            IPEndPoint remoteIpPoint = new IPEndPoint(GlobalData.ApBroadcast, 4002);
             UDPsend.Send(Data, len, remoteIpPoint);
 
         }

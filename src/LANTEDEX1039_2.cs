@@ -53,6 +53,8 @@ namespace Sunny.UI.Demo
         private Label label36;
         private Label label35;
         private UISymbolButton uiSymbolButton10;
+        private UISymbolButton uiSymbolButton30;
+        private UISymbolButton uiSymbolButton31;
         private UIMillisecondTimer uiMillisecondTimer1;
         private UIToolTip uiToolTip1;
         private UIToolTip uiToolTip2;
@@ -584,6 +586,13 @@ namespace Sunny.UI.Demo
             uiSymbolButton10.UseWaitCursor = true;
             uiSymbolButton10.Click += uiSymbolButton10_Click;
             // 
+            // uiSymbolButton30 / uiSymbolButton31
+            // 
+            uiSymbolButton30 = new UISymbolButton { Location = new Point(330, 205), Size = new Size(200, 35), Name = "uiSymbolButton30", Text = "ChangeSlave" };
+            uiSymbolButton30.Click += uiSymbolButton30_Click;
+            uiSymbolButton31 = new UISymbolButton { Location = new Point(549, 205), Size = new Size(200, 35), Name = "uiSymbolButton31", Text = "ChangeMaster" };
+            uiSymbolButton31.Click += uiSymbolButton31_Click;
+            // 
             // timer2
             // 
             timer2.Tick += timer2_Tick;
@@ -622,6 +631,8 @@ namespace Sunny.UI.Demo
             Controls.Add(uiGroupBox1);
             Controls.Add(uiSymbolButton1);
             Controls.Add(uiGroupBox3);
+            Controls.Add(uiSymbolButton30);
+            Controls.Add(uiSymbolButton31);
             Controls.Add(DeceiveList);
             Controls.Add(numericUpDown1);
             Controls.Add(label11);

@@ -1,0 +1,131 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using FCommon1;
+using Stubs.Devices;
+using Sunny.UI.ClassA;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    /// <summary>
+    /// Joins the program's pages to the device stand-ins as the program does: the serial line is a socat
+    /// pty pair (program on one end, device on the other), the terminal a TCP link to the program's listener.
+    /// </summary>
+    public static class Harness
+    {
+        private static readonly string ProgramEnd = "/tmp/dc-test-" + Process.GetCurrentProcess().Id + "-A", DeviceEnd = ProgramEnd.Replace("-A", "-B");
+        private static Process socat;
+        private static FileStream deviceEndHolder;
+        private static SerialDevice serial;
+        private static TerminalDevice terminal;
+        private static int serverPort;
+        private static Form host;
+        private static Control page;
+
+        /// <summary>A serial device playing the model on the line; the pages talk to it over RS-485.</summary>
+        public static SerialDevice Serial(DeviceModel model)
+        {
+            if (socat == null)
+            {
+                socat = Process.Start(new ProcessStartInfo("socat", $"pty,raw,echo=0,link={ProgramEnd} pty,raw,echo=0,link={DeviceEnd}") { UseShellExecute = false });
+                AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { socat.Kill(); } catch (Exception) { } };
+                for (int i = 0; i < 100 && !(File.Exists(ProgramEnd) && File.Exists(DeviceEnd)); i++) Thread.Sleep(20);
+                // Held open so that socat keeps the line up while devices come and go on this end.
+                deviceEndHolder = new FileStream(DeviceEnd, FileMode.Open, FileAccess.Write);
+                Assert.True(CommonRes.Open(ProgramEnd, 9600), "serial port");
+            }
+            serial?.Dispose();
+            serial = new SerialDevice(DeviceEnd, model);
+            Thread.Sleep(50);
+            CommonRes.Port.DiscardInBuffer();
+            MODBUS.Deceice = model.Memory.Address;
+            GlobalData.ControlFlag_RS485 = true;
+            return serial;
+        }
+
+        /// <summary>A terminal playing the model, connected to the program's listener; the pages talk to it over 4G.</summary>
+        public static TerminalDevice Terminal(DeviceModel model)
+        {
+            if (serverPort == 0)
+            {
+                var probe = new TcpListener(IPAddress.Loopback, 0);
+                probe.Start();
+                serverPort = ((IPEndPoint)probe.LocalEndpoint).Port;
+                probe.Stop();
+                Assert.True(s4G.Listen(serverPort), "terminal listener");
+            }
+            terminal?.Dispose();
+            for (int i = 0; i < 100 && s4G.links.Count > 0; i++) Thread.Sleep(10);
+            terminal = new TerminalDevice("127.0.0.1", serverPort, model);
+            for (int i = 0; i < 200 && s4G.links.Count == 0; i++) Thread.Sleep(10);
+            Thread.Sleep(100);
+            s4G.ReceiveFunc = 0;
+            GlobalData.ControlFlag_RS485 = false;
+            return terminal;
+        }
+
+        /// <summary>A new page of type T, shown in a window as the main window shows it; the previous one is disposed.</summary>
+        public static T Page<T>() where T : Control, new()
+        {
+            if (host == null)
+            {
+                host = new Form { Size = new System.Drawing.Size(1280, 860) };
+                host.Show();
+            }
+            if (page != null)
+            {
+                host.Controls.Remove(page);
+                page.Dispose();
+            }
+            T p = new T();
+            if (p is Form f)
+            {
+                f.TopLevel = false;
+                f.FormBorderStyle = FormBorderStyle.None;
+            }
+            p.Dock = DockStyle.Fill;
+            host.Controls.Add(p);
+            p.Show();
+            page = p;
+            Pump(50);
+            return p;
+        }
+
+        /// <summary>Calls a method of the page; a handler gets (null, EventArgs.Empty) when no arguments are given.</summary>
+        public static object Call(object target, string method, params object[] args)
+        {
+            MethodInfo m = target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+            Assert.True(m != null, method);
+            if (args.Length == 0 && m.GetParameters().Length == 2) args = new object[] { null, EventArgs.Empty };
+            try { return m.Invoke(target, args); }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        /// <summary>A field of the page (a control or a value).</summary>
+        public static T Get<T>(object target, string field)
+        {
+            FieldInfo f = target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+            Assert.True(f != null, field);
+            return (T)f.GetValue(target);
+        }
+
+        /// <summary>Runs the message loop (timers, Invoke) for ms milliseconds.</summary>
+        public static void Pump(int ms)
+        {
+            var sw = Stopwatch.StartNew();
+            while (sw.ElapsedMilliseconds < ms)
+            {
+                Application.DoEvents();
+                Thread.Sleep(5);
+            }
+        }
+    }
+}

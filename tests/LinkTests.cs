@@ -1,0 +1,85 @@
+using System;
+using System.Collections.Generic;
+using FCommon1;
+using Stubs.Devices;
+using Sunny.UI.ClassA;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Rules of the serial Modbus layer and the terminal link that every page rests on.</summary>
+    public class LinkTests
+    {
+        [Fact]
+        public void CrcIsTheModbusOneHighByteFirst()
+        {
+            byte[] frame = { 0x01, 0x03, 0x00, 0x48, 0x00, 0x09 };
+            Assert.Equal(new byte[] { 0xDA, 0x05 }, MODBUS.CRC16(frame, 0, 6));
+            Assert.Equal(new byte[] { 0x01, 0x03, 0x00, 0x48, 0x00, 0x09, 0x05, 0xDA }, MODBUS.Read_03(1, 3, 0x48, 9));
+        }
+
+        [Fact]
+        public void NumbersAndTextConvert()
+        {
+            byte[] b = new byte[8];
+            MODBUS.U16T0Array(0x1234, b, 0);
+            MODBUS.LittleU32T0Array(0x0A0B0C0D, b, 2);
+            Assert.Equal(0x1234, MODBUS.ArrayToUInt16(b, 0));
+            Assert.Equal(0x0D0C0B0Au, MODBUS.ArrayToUIn32(b, 2));
+            Assert.Equal(0x0A0B0C0Du, MODBUS.LittleArrayToUIn32(b, 2));
+            Assert.Equal(1.5f, MODBUS.ArrayToFloat_IEEE754(new byte[] { 0x3F, 0xC0, 0, 0 }, 0));
+            byte[] gbk = MODBUS.StringToByte("电表1");
+            Array.Resize(ref gbk, 10);
+            Assert.Equal("电表1", MODBUS.HexToString(gbk, 10));
+            Assert.Equal(new byte[] { 0x12, 0xAB }, MODBUS.strToHexByte("12 ab"));
+            Assert.Equal(new byte[] { 0x01, 0x23 }, Sunny.UI.Demo.myConverter.GetByteByInputHex("123"));
+        }
+
+        [Fact]
+        public void SerialReadChecksLengthCrcAndAddress()
+        {
+            var device = Harness.Serial(new Model_LANTEDEX1039_2());
+            Assert.True(CommonRes.Read_03(1, 3, 72, 2));
+            Assert.Equal(9, CommonRes.UART_ModbbusReceive(MODBUS.ucRxData, 9, 500));
+            Assert.Equal(22012, MODBUS.ArrayToUInt16(MODBUS.ucRxData, 3));
+            // A read at another address gets no answer; a reply shorter than asked fails.
+            Assert.True(CommonRes.Read_03(9, 3, 72, 2));
+            Assert.Equal(0, CommonRes.UART_ModbbusReceive(MODBUS.ucRxData, 9, 300));
+            Assert.True(CommonRes.Read_03(1, 3, 72, 1));
+            Assert.Equal(0, CommonRes.UART_ModbbusReceive(MODBUS.ucRxData, 9, 300));
+            // A write is confirmed by its echo; an exception reply is a failure.
+            Assert.True(CommonRes.Wrtie_10(1, 16, 100, 1, new byte[] { 0x12, 0x34 }));
+            Assert.Equal(0x1234, device.Model.Memory.Holding[100]);
+            Assert.False(CommonRes.Wrtie_10(1, 0x41, 100, 1, new byte[] { 0, 0 }, 300));
+            Assert.True(CommonRes.Wrtie_0F(1, 15, 0, 5, new byte[] { 0x15 }));
+            Assert.True(device.Model.Memory.Coils[0] && !device.Model.Memory.Coils[1] && device.Model.Memory.Coils[4]);
+        }
+
+        [Fact]
+        public void TerminalFramesFillTheMailboxAndBadOnesAreDropped()
+        {
+            byte[] good = s4G.Packet("ID-1", 0x9002, new byte[] { 1, 0x41 }, 2);
+            good[0] = 0x06; good[1] = 0x01;
+            byte[] crc = MODBUS.CRC16(good, 0, good.Length - 2);
+            good[good.Length - 2] = crc[1]; good[good.Length - 1] = crc[0];
+            s4G.ReceiveFunc = 0;
+            byte[] bad = (byte[])good.Clone();
+            bad[26] ^= 0xFF;
+            Assert.False(s4G.Receive(bad, bad.Length, "x"));
+            Assert.Equal(0, s4G.ReceiveFunc);
+            Assert.True(s4G.Receive(good, good.Length, "x"));
+            Assert.Equal(0x9002, s4G.ReceiveFunc);
+            Assert.Equal("ID-1", s4G.IMEI);
+            Assert.Equal(2, s4G.iReceiveLen);
+            Assert.Equal(0x41, s4G.ucReceiveData[1]);
+            s4G.ReceiveFunc = 0;
+            // Split and junk-prefixed input still yields whole frames.
+            var pending = new List<byte> { 0x00, 0x06 };
+            pending.AddRange(good);
+            Assert.True(s4G.TakeFrame(pending, out byte[] frame));
+            Assert.Equal(good, frame);
+            pending.AddRange(new ArraySegment<byte>(good, 0, 10));
+            Assert.False(s4G.TakeFrame(pending, out frame));
+        }
+    }
+}
