@@ -117,6 +117,18 @@ namespace Tests
             return (T)f.GetValue(target);
         }
 
+        /// <summary>Runs the message loop until the condition holds or ms milliseconds have passed; returns the condition.</summary>
+        public static bool Until(Func<bool> condition, int ms = 3000)
+        {
+            var sw = Stopwatch.StartNew();
+            while (!condition() && sw.ElapsedMilliseconds < ms)
+            {
+                Application.DoEvents();
+                Thread.Sleep(5);
+            }
+            return condition();
+        }
+
         /// <summary>Runs the message loop (timers, Invoke) for ms milliseconds.</summary>
         public static void Pump(int ms)
         {
