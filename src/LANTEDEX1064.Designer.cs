@@ -325,7 +325,7 @@ namespace Sunny.UI.Demo
 
         private void uiSymbolButton45_Click(object sender, EventArgs e)
         {
-            Sunny.UI.ClassA.MODBUS.ucRxData[0] = 0;
+            Sunny.UI.ClassA.MODBUS.ucRxData[0] = (byte)uiIntegerUpDown4.Value;
             Sunny.UI.ClassA.MODBUS.ucRxData[1] = 0;
             switch (Convert.ToInt32(uiComboBox4.Text))
             {

@@ -384,7 +384,7 @@ namespace Sunny.UI.Demo
             }
             // Bytes 3 to 12 are used below. Bytes 3-4 are shown as hex, bytes 5-10 as three "V"
             // prefixed hex pairs, byte 11 as a decimal number and byte 12 as the baud code.
-            if (CommonRes.UART_ModbbusReceive(MODBUS.ucRxData, 9 + 3 + 2, 500) > 0)
+            if (CommonRes.UART_ModbbusReceive(MODBUS.ucRxData, 10 + 3 + 2, 500) > 0)
             {
 
                 ShowSuccessTip("OK", 1000, true);

@@ -38,7 +38,7 @@ namespace Sunny.UI.Demo
             }
             Switchi[10] = false;
             Array.Clear(ucTxData, 0, ucTxData.Length);
-            ucTxData[0] = 0X0A;
+            ucTxData[0] = 0X0B;
             ucTxData[1] = (byte)(value ? 0x01 : 0x00);
             byte[] p = WriteSendPacket(Deceice, 0x01, ucTxData, 5);
             CommonRes.UART_Send(p, p.Length);
@@ -52,7 +52,7 @@ namespace Sunny.UI.Demo
             }
             Switchi[11] = false;
             Array.Clear(ucTxData, 0, ucTxData.Length);
-            ucTxData[0] = 0X0B;
+            ucTxData[0] = 0X0C;
             ucTxData[1] = (byte)(value ? 0x01 : 0x00);
             byte[] p = WriteSendPacket(Deceice, 0x01, ucTxData, 5);
             CommonRes.UART_Send(p, p.Length);
@@ -255,9 +255,9 @@ namespace Sunny.UI.Demo
         }
         private void uiSymbolButton45_Click(object sender, EventArgs e)
         {
-            // ucRxData is used here as the outgoing register value, with its high byte sent as
-            // zero. Anything it held from an earlier reply is overwritten.
-            ucRxData[0] = 0x00;
+            // ucRxData is used here as the outgoing register value, with the address from
+            // uiIntegerUpDown4 as its high byte. Anything it held from an earlier reply is overwritten.
+            ucRxData[0] = (byte)uiIntegerUpDown4.Value;
             ucRxData[1] = 0;
             // Text in the combo box that is not a number throws here rather than reaching the
             // default branch.
@@ -519,6 +519,7 @@ namespace Sunny.UI.Demo
 
         private void uiSymbolButton50_Click(object sender, EventArgs e)
         {
+            U16T0Array((ushort)uiIntegerUpDown6.Value, ucTxData, 0);
             if (!CommonRes.Wrtie_10(Deceice, 0x10, 0X200, 0x01, ucTxData, 1000))
             {
                 ShowErrorTip("修改失败");

@@ -7,7 +7,7 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Threading;
 using System.Windows.Forms;
-using static Sunny.UI.ClassA;
+using Sunny.UI.ClassA;
 
 namespace Sunny.UI.Demo
 {
@@ -341,6 +341,7 @@ namespace Sunny.UI.Demo
             if (a == 1)
             {
                 ShowWarningTip("请输入数据", 1000, true);
+                return;
             }
             byte[] ucTxData = new byte[a * 6];
             // Data upload uses the same command 4103 (0x1007) as the status query, with first byte

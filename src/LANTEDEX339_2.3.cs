@@ -245,7 +245,7 @@ namespace Sunny.UI.Demo
                     // The device's baud code maps to a rate: 3→1200, 4→2400, 5→4800, 6→9600,
                     // 7→19200. Any other code is shown as 9600. uiSymbolButton10 writes the same
                     // codes.
-                    switch (MODBUS.ucRxData[15])
+                    switch (MODBUS.ucRxData[16])
                     {
                         case 0x03:
                             baud = 1200;
@@ -529,6 +529,7 @@ namespace Sunny.UI.Demo
             if (count == 1)
             {
                 ShowWarningTip("请输入数据");
+                return;
             }
             Byte[] data = new Byte[count * 6];
             // Byte 0 is the message type. Each data row then takes 6 bytes: three cells of 2 bytes

@@ -23,7 +23,7 @@ namespace Sunny.UI.Demo {
 
         private void uiSymbolButton30_Click(object sender, System.EventArgs e)
         {
-            ClassA.HJ212.SetPackages(uiLabel28.Text.Substring(uiLabel28.Text.IndexOf('=') + 1), "1012", uiTextBox7.Text, uiTextBox8.Text, "5", "SystemTime=" + System.DateTime.Now.ToString("yyyyMMddHHmmss"), null);
+            ClassA.HJ212.SetPackages(uiLabel28.Text.Substring(uiLabel28.Text.IndexOf('=') + 1), "1012", uiTextBox7.Text, uiTextBox8.Text, "5", "SystemTime=" + uiDatetimePicker2.Value.ToString("yyyyMMddHHmmss"), null);
         }
 
         private void uiSymbolButton36_Click(object sender, System.EventArgs e)

@@ -413,7 +413,7 @@ namespace Sunny.UI.Demo
                         data.Column8 = str;
                         datas.Add(data);
                     }
-
+                    uiDataGridView1.DataSource = new System.Collections.Generic.List<Data>(datas);
                     break;
                 case 4103://读取器表链表数据
                     // k is shared with the 4104 case through the switch scope. It is reset here to
@@ -527,8 +527,8 @@ namespace Sunny.UI.Demo
         private void uiSymbolButton3_Click(object sender, EventArgs e)
         {
             UILineOption option1 = new UILineOption();
-            // Column 1 is charted from here on, and rows 0 to Ebuffindex-1 are replayed.
-            ChartStep = 1;
+            // Column 4 (phase A current) is charted from here on, and rows 0 to Ebuffindex-1 are replayed.
+            ChartStep = 4;
             option1.ToolTip.Visible = true;
 
             option1.Title = new UITitle();
@@ -557,12 +557,12 @@ namespace Sunny.UI.Demo
         private void uiSymbolButton4_Click(object sender, EventArgs e)
         {
             UILineOption option1 = new UILineOption();
-            ChartStep = 2;
+            ChartStep = 8;
             option1.ToolTip.Visible = true;
 
             option1.Title = new UITitle();
             option1.Title.Text = "功率";
-            option1.Title.SubText = "单位：W";
+            option1.Title.SubText = "单位：kW";
 
             UILineSeries line1 = option1.AddSeries(new UILineSeries("Line1"));
             line1.Smooth = true;
@@ -586,7 +586,7 @@ namespace Sunny.UI.Demo
         private void uiSymbolButton5_Click(object sender, EventArgs e)
         {
             UILineOption option1 = new UILineOption();
-            ChartStep = 3;
+            ChartStep = 24;
             option1.ToolTip.Visible = true;
 
             option1.Title = new UITitle();

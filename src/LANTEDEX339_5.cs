@@ -186,7 +186,7 @@ namespace Sunny.UI.Demo
         {
             InitializeComponent();
 
-            uiSymbolButton6_Click_1(uiSymbolButton6, new System.EventArgs());
+            uiSymbolButton6_Click(uiSymbolButton6, new System.EventArgs());
             // Milliseconds are set to 0 so the picker starts on a whole second.
             uiDatetimePicker1.Value = new System.DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second, 0);
             // The grid rows are built before timer1 starts, so the table exists before anything

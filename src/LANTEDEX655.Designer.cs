@@ -13,8 +13,8 @@ namespace Sunny.UI.Demo
             string[,] str_cmd = new string[,]
             {{"02060000", "合相功率因数", "", "", "X.XXX", "2", "3"},
              {"02060100","A相功率因数","","","X.XXX","2","3"},
-             {"02060200","A相功率因数","","","X.XXX","2","3"},
-             {"02060300","A相功率因数","","","X.XXX","2","3"},
+             {"02060200","B相功率因数","","","X.XXX","2","3"},
+             {"02060300","C相功率因数","","","X.XXX","2","3"},
              {"0206FF00", "功率因数数据块","","","X.XXX","2","3"}
             };
             this.uiDataGridView3.Rows.Clear();
@@ -131,6 +131,7 @@ namespace Sunny.UI.Demo
             }
             else if (Sunny.UI.ClassA.GlobalData.ControlWay == 2)
             {
+                UDP_Send(pData);
             }
             Sunny.UI.ClassA.DLT645.RxLen = 0;
             int num = int.Parse(this.uiDataGridView3.Rows[0].Cells[6].Value.ToString());
@@ -195,6 +196,7 @@ namespace Sunny.UI.Demo
             if (!Sunny.UI.ClassA.DLT645.CheckRcvData(Sunny.UI.ClassA.MODBUS.ucRxData, Revdatalen))
             {
                 UIMessageTip.ShowError("接收数据错误");
+                return;
             }
             if ((Sunny.UI.ClassA.DLT645_Frame.Cmd & 0x40) == 0x40)
             {

@@ -243,7 +243,7 @@ namespace Sunny.UI.Demo
             MODBUS.U16T0Array(d, MODBUS.ucTxData, 38);
 
             abc = uiTextBox5.Text.Trim();
-            byte[] buf = Encoding.ASCII.GetBytes(abc);
+            byte[] buf = Encoding.GetEncoding("GBK").GetBytes(abc);
             Array.Copy(buf, 0, MODBUS.ucTxData, 40, buf.Length);
 
             abc = uiTextBox9.Text;
@@ -328,6 +328,7 @@ namespace Sunny.UI.Demo
                         WriteUiDataGridView1(i, 2, HISTORY.DATA[HISTORY.Count, i].ToString("0.00") + " kWh");
                         WriteUiDataGridView1(i, 3, HISTORY.DATA[HISTORY.Count, i + 24].ToString("0.000") + " kW");
                     }
+                    HISTORY.Count = (HISTORY.Count + 1) % HISTORY.DATA.GetLength(0);
                     break;
                 case (int)GlobalData.Type.TCP_Client:
                     TCP_Client.Button_Name= uiSymbolButton9.Text;

@@ -395,6 +395,7 @@ namespace Sunny.UI.Demo
                 return;
             }
 
+            Config_Pack(bPara);
             Array.Copy(bPara, 0, MODBUS.ucTxData, 0, 16);
             FCommon1.CommonRes.Read_D6(0, Code, 1, bPassword, MODBUS.ucTxData);
             if (FCommon1.CommonRes.UART_ModbbusReceive(MODBUS.ucRxData, 27, 500) > 0)
@@ -416,6 +417,8 @@ namespace Sunny.UI.Demo
             Code = 0x28;
             string strTxt = uiComboBox15.Text;
             Array.Clear(MODBUS.ucTxData, 0, 100);
+            byte[] bTxt = MODBUS.strToHexByte(strTxt);
+            Array.Copy(bTxt, 0, MODBUS.ucTxData, 0, Math.Min(bTxt.Length, 48));
             Array.Copy(MODBUS.ucTxData, 0, bPara, 0, 16);
             FCommon1.CommonRes.Read_D6(0, 0x28, 1, bPassword, bPara);
            

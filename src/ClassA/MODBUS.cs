@@ -44,7 +44,13 @@ namespace Sunny.UI.ClassA
         public static uint LittleArrayToUIn32(byte[] buf, int index) =>
             buf[index] | ((uint)buf[index + 1] << 8) | ((uint)buf[index + 2] << 16) | ((uint)buf[index + 3] << 24);
 
-        public static uint ArrayToUIntLittle(byte[] buf, int index) => LittleArrayToUIn32(buf, index);
+        /// <summary>len bytes (at most 4) from index, little-endian.</summary>
+        public static uint ArrayToUIntLittle(byte[] buf, int index, int len)
+        {
+            uint value = 0;
+            for (int i = len - 1; i >= 0; i--) value = (value << 8) | buf[index + i];
+            return value;
+        }
 
         public static void LittleU32T0Array(uint value, byte[] buf, int index)
         {
