@@ -73,14 +73,14 @@ namespace Sunny.UI.Demo
         {
             if (GlobalData.ControlFlag_RS485)
             {
-                if (CommonRes.Read_03(MODBUS.Deceice, 3, 256, 26) == false)
+                if (CommonRes.Read_03(MODBUS.Deceice, 3, 256, 27) == false)
                 {
                     return;
                 }
-                // 26 registers give 52 data bytes plus 5 framing bytes, 57 in all. Text fields
-                // span bytes 3-22, 23-38 and 39-52. Bytes 53-54 hold a number and byte 56 holds a
-                // status code.
-                if (CommonRes.UART_ModbbusReceive(MODBUS.ucRxData, 57, 1000) > 0)
+                // 27 registers give 54 data bytes plus 5 framing bytes, 59 in all. Text fields
+                // span bytes 3-22, 23-38 and 39-52. Bytes 53-54 hold a number and byte 56 (low
+                // byte of register 282) holds a status code.
+                if (CommonRes.UART_ModbbusReceive(MODBUS.ucRxData, 59, 1000) > 0)
                 {
                     // GetEncoding is a static Encoding member, so the ASCIIEncoding prefix has no
                     // effect and the bytes are decoded as GBK.
@@ -311,6 +311,7 @@ namespace Sunny.UI.Demo
             if (nums == 1)
             {
                 this.ShowWarningTip("请输入数据");
+                return;
             }
             // Byte 0 holds the command and (nums - 1) × 6 bytes hold the entries, which always fit
             // in nums × 6.
@@ -343,9 +344,9 @@ namespace Sunny.UI.Demo
                     this.ShowWarningTip("请检查数据");
                     return;
                 }
-                Array.Copy(tep_1, 0, temp, 1 + cont * 6, 2);
-                Array.Copy(tep_2, 0, temp, 3 + cont * 6, 2);
-                Array.Copy(tep_3, 0, temp, 5 + cont * 6, 2);
+                Array.Copy(tep_1, 0, temp, 3 + cont * 6 - tep_1.Length, tep_1.Length);
+                Array.Copy(tep_2, 0, temp, 5 + cont * 6 - tep_2.Length, tep_2.Length);
+                Array.Copy(tep_3, 0, temp, 7 + cont * 6 - tep_3.Length, tep_3.Length);
                 cont++;
 
             }
@@ -432,9 +433,9 @@ namespace Sunny.UI.Demo
                         this.ShowWarningTip("请检查数据");
                         return;
                     }
-                    Array.Copy(tep_1, 0, temp, 1 + cont * 6, 2);
-                    Array.Copy(tep_2, 0, temp, 3 + cont * 6, 2);
-                    Array.Copy(tep_3, 0, temp, 5 + cont * 6, 2);
+                    Array.Copy(tep_1, 0, temp, 3 + cont * 6 - tep_1.Length, tep_1.Length);
+                    Array.Copy(tep_2, 0, temp, 5 + cont * 6 - tep_2.Length, tep_2.Length);
+                    Array.Copy(tep_3, 0, temp, 7 + cont * 6 - tep_3.Length, tep_3.Length);
                     // Removing a row shifts the following rows up, so i is stepped back to
                     // re-examine the same index. Rows leave the grid before the device has
                     // answered.

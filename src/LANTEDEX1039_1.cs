@@ -281,38 +281,14 @@ namespace Sunny.UI.Demo
                         }
                     }
                 }
-                if (!CommonRes.Read_03(MODBUS.Deceice, 0x03, 0x232, 100))
+                if (!CommonRes.Read_03(MODBUS.Deceice, 0x03, 0x264, 100))
                     return;
                 if (CommonRes.UART_ModbbusReceive(MODBUS.ucRxData, 205, 1000) > 0)
                 {
                     for (int len = 5; len < 9; len++)
                     {
                         byte[] temp = new byte[60];
-                        Array.Copy(MODBUS.ucRxData, (len - 1) * 50 + 3, temp, 0, 50);
-                        UInt16 rxEvcode = 0;
-                        rxEvcode = MODBUS.ArrayToUInt16(temp, 2);
-                        byte[] temp2 = new byte[60];
-                        Array.Copy(temp, 8, temp2, 3, 50);
-                        if (rxEvcode != 0)
-                        {
-                            WriteUiDataGridView4(len, 0, (len + 1).ToString());
-                            WriteUiDataGridView4(len, 1, temp[1].ToString());
-                            WriteUiDataGridView4(len, 2, temp[2].ToString("X2") + temp[3].ToString("X2"));
-                            WriteUiDataGridView4(len, 3, temp[0] == 0 ? "掉线" : "在线");
-                            WriteUiDataGridView4(len, 4, temp[4].ToString("X2") + temp[5].ToString("X2"));
-                            WriteUiDataGridView4(len, 5, temp[6].ToString("X2") + temp[7].ToString("X2"));
-                            WriteUiDataGridView4(len, 6, GDevice.FInterpreter(rxEvcode, temp2));
-                        }
-                    }
-                }
-                if (!CommonRes.Read_03(MODBUS.Deceice, 0x03, 0x264, 100))
-                    return;
-                if (CommonRes.UART_ModbbusReceive(MODBUS.ucRxData, 205, 1000) > 0)
-                {
-                    for (int len = 9; len < 13; len++)
-                    {
-                        byte[] temp = new byte[60];
-                        Array.Copy(MODBUS.ucRxData, (len - 1) * 50 + 3, temp, 0, 50);
+                        Array.Copy(MODBUS.ucRxData, (len - 5) * 50 + 3, temp, 0, 50);
                         UInt16 rxEvcode = 0;
                         rxEvcode = MODBUS.ArrayToUInt16(temp, 2);
                         byte[] temp2 = new byte[60];
@@ -333,10 +309,10 @@ namespace Sunny.UI.Demo
                     return;
                 if (CommonRes.UART_ModbbusReceive(MODBUS.ucRxData, 205, 1000) > 0)
                 {
-                    for (int len = 13; len < 17; len++)
+                    for (int len = 9; len < 13; len++)
                     {
                         byte[] temp = new byte[60];
-                        Array.Copy(MODBUS.ucRxData, (len - 1) * 50 + 3, temp, 0, 50);
+                        Array.Copy(MODBUS.ucRxData, (len - 9) * 50 + 3, temp, 0, 50);
                         UInt16 rxEvcode = 0;
                         rxEvcode = MODBUS.ArrayToUInt16(temp, 2);
                         byte[] temp2 = new byte[60];
@@ -353,6 +329,31 @@ namespace Sunny.UI.Demo
                         }
                     }
                 }
+                if (!CommonRes.Read_03(MODBUS.Deceice, 0x03, 0x32C, 100))
+                    return;
+                if (CommonRes.UART_ModbbusReceive(MODBUS.ucRxData, 205, 1000) > 0)
+                {
+                    for (int len = 13; len < 17; len++)
+                    {
+                        byte[] temp = new byte[60];
+                        Array.Copy(MODBUS.ucRxData, (len - 13) * 50 + 3, temp, 0, 50);
+                        UInt16 rxEvcode = 0;
+                        rxEvcode = MODBUS.ArrayToUInt16(temp, 2);
+                        byte[] temp2 = new byte[60];
+                        Array.Copy(temp, 8, temp2, 3, 50);
+                        if (rxEvcode != 0)
+                        {
+                            WriteUiDataGridView4(len, 0, (len + 1).ToString());
+                            WriteUiDataGridView4(len, 1, temp[1].ToString());
+                            WriteUiDataGridView4(len, 2, temp[2].ToString("X2") + temp[3].ToString("X2"));
+                            WriteUiDataGridView4(len, 3, temp[0] == 0 ? "掉线" : "在线");
+                            WriteUiDataGridView4(len, 4, temp[4].ToString("X2") + temp[5].ToString("X2"));
+                            WriteUiDataGridView4(len, 5, temp[6].ToString("X2") + temp[7].ToString("X2"));
+                            WriteUiDataGridView4(len, 6, GDevice.FInterpreter(rxEvcode, temp2));
+                        }
+                    }
+                }
+                ShowDataList();
             }
             else
             {
@@ -539,6 +540,7 @@ namespace Sunny.UI.Demo
                             WriteUiDataGridView4(i, 6, GDevice.FInterpreter(rxEvcode, temp2));
                         }
                     }
+                    ShowDataList();
                     break;
                 case 0xa000:    //召唤响应
                     s4G.ReceiveFunc = 0;
@@ -568,6 +570,7 @@ namespace Sunny.UI.Demo
                             WriteUiDataGridView4(i, 6, GDevice.FInterpreter(rxEvcode, temp2));
                         }
                     }
+                    ShowDataList();
                     break;
                 case 0xa001://告警事件
                     s4G.ReceiveFunc = 0;

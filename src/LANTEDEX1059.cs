@@ -336,7 +336,6 @@ namespace Sunny.UI.Demo
                 lineSeriesL.Symbol = UILinePointSymbol.Star;
             }
             LineChart.SetOption(option);
-            uiCheckBoxGroup2.SelectedIndexes = new System.Collections.Generic.List<int>();
        
 
             // History row j is the x value. Column i holds channel i+1, found by matching the
@@ -390,19 +389,19 @@ namespace Sunny.UI.Demo
             // at 3/7, 9/13, 15/19 and 21/25, and they fill grid rows 0..7 in that order.
             if (FCommon1.CommonRes.UART_ModbbusReceive(ClassA.MODBUS.ucRxData, 29, 500) > 0)
             {
-                float fdata = BitConverter.ToSingle(ClassA.MODBUS.ucRxData, 3);
+                float fdata = ClassA.MODBUS.ArrayToFloat_IEEE754(ClassA.MODBUS.ucRxData, 3);
                 Write_uiDataGridView1_Data(0, 2, fdata.ToString("0.00"));
                 fdata = ClassA.MODBUS.ArrayToUInt16(ClassA.MODBUS.ucRxData, 7);
                 Write_uiDataGridView1_Data(1, 2, fdata.ToString("0"));
-                fdata = BitConverter.ToSingle(ClassA.MODBUS.ucRxData, 9);
+                fdata = ClassA.MODBUS.ArrayToFloat_IEEE754(ClassA.MODBUS.ucRxData, 9);
                 Write_uiDataGridView1_Data(2, 2, fdata.ToString("0.00"));
                 fdata = ClassA.MODBUS.ArrayToUInt16(ClassA.MODBUS.ucRxData, 13);
                 Write_uiDataGridView1_Data(3, 2, fdata.ToString("0"));
-                fdata = BitConverter.ToSingle(ClassA.MODBUS.ucRxData, 15);
+                fdata = ClassA.MODBUS.ArrayToFloat_IEEE754(ClassA.MODBUS.ucRxData, 15);
                 Write_uiDataGridView1_Data(4, 2, fdata.ToString("0.00"));
                 fdata = ClassA.MODBUS.ArrayToUInt16(ClassA.MODBUS.ucRxData, 19);
                 Write_uiDataGridView1_Data(5, 2, fdata.ToString("0"));
-                fdata = BitConverter.ToSingle(ClassA.MODBUS.ucRxData, 21);
+                fdata = ClassA.MODBUS.ArrayToFloat_IEEE754(ClassA.MODBUS.ucRxData, 21);
                 Write_uiDataGridView1_Data(6, 2, fdata.ToString("0.00"));
                 fdata = ClassA.MODBUS.ArrayToUInt16(ClassA.MODBUS.ucRxData, 25);
                 Write_uiDataGridView1_Data(7, 2, fdata.ToString("0"));
@@ -438,7 +437,7 @@ namespace Sunny.UI.Demo
 
                 string tmp = uiDataGridView1.Rows[i * 2].Cells[2].Value.ToString();
                 float ftmp = float.Parse(tmp);
-                byte[] data = BitConverter.GetBytes(ftmp);
+                byte[] data = F32T0Array(ftmp);
                 Array.Copy(data, 0,  ClassA.MODBUS.ucTxData, i*6, 4);
                 tmp = uiDataGridView1.Rows[i * 2+1].Cells[2].Value.ToString();
                 ushort data1 = ushort.Parse(tmp);
@@ -495,7 +494,7 @@ namespace Sunny.UI.Demo
                         // makes 9. A one-register read expects 7.
                         if (FCommon1.CommonRes.UART_ModbbusReceive(ClassA.MODBUS.ucRxData, 9, 500) > 0)
                         {
-                            fdata = BitConverter.ToSingle(ClassA.MODBUS.ucRxData, 3);
+                            fdata = ClassA.MODBUS.ArrayToFloat_IEEE754(ClassA.MODBUS.ucRxData, 3);
                             Write_uiDataGridView1_Data(row, 2, fdata.ToString("0.00"));
                         }
                         break;
@@ -593,14 +592,14 @@ namespace Sunny.UI.Demo
                 else
                 {
                     // Delays are packed as a single register at the start of the shared transmit
-                    // buffer. Float limits go straight from BitConverter as two registers.
+                    // buffer. Float limits go as two registers, high word first.
                     string tmp; ushort data1;
                     tmp = uiDataGridView1.Rows[row].Cells[2].Value.ToString();
                     switch (uiDataGridView1.Rows[row].Cells[1].Value.ToString())
                     {
                         case "电压阈值上限":
                             float ftmp = float.Parse(tmp);
-                            byte[] data = BitConverter.GetBytes(ftmp);
+                            byte[] data = F32T0Array(ftmp);
                             if (FCommon1.CommonRes.Wrtie_10(ClassA.MODBUS.Deceice, 16, 0x100, 2, data) == false)
                             {
                                 ShowErrorTip("修改失败");
@@ -624,7 +623,7 @@ namespace Sunny.UI.Demo
                             break;
                         case "电压阈值下限":
                             ftmp = float.Parse(tmp);
-                            byte[] data2 = BitConverter.GetBytes(ftmp);
+                            byte[] data2 = F32T0Array(ftmp);
                             if (FCommon1.CommonRes.Wrtie_10(ClassA.MODBUS.Deceice, 16, 0x103, 2, data2) == false)
                             {
                                 ShowErrorTip("修改失败");
@@ -648,7 +647,7 @@ namespace Sunny.UI.Demo
                             break;
                         case "电流阈值上限":
                             ftmp = float.Parse(tmp);
-                            byte[] data3 = BitConverter.GetBytes(ftmp);
+                            byte[] data3 = F32T0Array(ftmp);
                             if (FCommon1.CommonRes.Wrtie_10(ClassA.MODBUS.Deceice, 16, 0x106, 2, data3) == false)
                             {
                                 ShowErrorTip("修改失败");
@@ -672,7 +671,7 @@ namespace Sunny.UI.Demo
                             break;
                         case "电流阈值下限":
                             ftmp = float.Parse(tmp);
-                            byte[] data4 = BitConverter.GetBytes(ftmp);
+                            byte[] data4 = F32T0Array(ftmp);
                             if (FCommon1.CommonRes.Wrtie_10(ClassA.MODBUS.Deceice, 16, 0x109, 2, data4) == false)
                             {
                                 ShowErrorTip("修改失败");
@@ -793,7 +792,7 @@ namespace Sunny.UI.Demo
                         byte[] data = new byte[12];
                         // Record j starts after the 3-byte header, so record 2 spans bytes 27..38.
                         Array.Copy(ClassA.MODBUS.ucRxData, 3 + j * 12, data, 0, 12);
-                        ret = Write_uiDataGridView3(i, data);
+                        ret = (bool)Invoke(new Func<int, byte[], bool>(Write_uiDataGridView3), i, data);
                         i++;
                         j++;
                         if (j >= CacheNum)
@@ -826,7 +825,7 @@ namespace Sunny.UI.Demo
 
         private void uiSymbolButton13_Click_1(object sender, EventArgs e)
         {
-
+            uiSymbolButton13_Click(sender, e);
         }
 
         private void uiSymbolButton11_Click(object sender, EventArgs e)
