@@ -55,5 +55,16 @@ namespace Tests
             button.PerformClick();
             Assert.Equal("LANTEDEX", Sunny.UI.Demo.MapperDemo.Demo().Column2);
         }
+
+        [Fact]
+        public void TextFormShowsTheChosenNavBarItem()
+        {
+            using (var form = new FCommon_Text())
+            {
+                form.Show();
+                Harness.Get<UINavBar>(form, "uiNavBar1").SelectItem(0, 3);
+                Assert.Equal("空调", Harness.Get<UIScrollingText>(form, "uiScrollingText1").Text);
+            }
+        }
     }
 }
