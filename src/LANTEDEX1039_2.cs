@@ -588,9 +588,9 @@ namespace Sunny.UI.Demo
             // 
             // uiSymbolButton30 / uiSymbolButton31
             // 
-            uiSymbolButton30 = new UISymbolButton { Location = new Point(330, 205), Size = new Size(200, 35), Name = "uiSymbolButton30", Text = "ChangeSlave" };
+            uiSymbolButton30 = new UISymbolButton { Location = new Point(52, 420), Size = new Size(130, 35), Name = "uiSymbolButton30", Text = "ChangeSlave" };
             uiSymbolButton30.Click += uiSymbolButton30_Click;
-            uiSymbolButton31 = new UISymbolButton { Location = new Point(549, 205), Size = new Size(200, 35), Name = "uiSymbolButton31", Text = "ChangeMaster" };
+            uiSymbolButton31 = new UISymbolButton { Location = new Point(190, 420), Size = new Size(130, 35), Name = "uiSymbolButton31", Text = "ChangeMaster" };
             uiSymbolButton31.Click += uiSymbolButton31_Click;
             // 
             // timer2

@@ -51,6 +51,20 @@ namespace Tests
             return serial;
         }
 
+        /// <summary>Bytes sent on the line as if the device had sent them.</summary>
+        public static void FromDevice(byte[] bytes)
+        {
+            deviceEndHolder.Write(bytes, 0, bytes.Length);
+            deviceEndHolder.Flush();
+        }
+
+        /// <summary>Stops the serial device: the line stays, nobody answers.</summary>
+        public static void StopSerial()
+        {
+            serial?.Dispose();
+            serial = null;
+        }
+
         /// <summary>A terminal playing the model, connected to the program's listener; the pages talk to it over 4G.</summary>
         public static TerminalDevice Terminal(DeviceModel model)
         {

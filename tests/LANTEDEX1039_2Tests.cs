@@ -84,6 +84,17 @@ namespace Tests
         }
 
         [Fact]
+        public void WriteWithNoDeviceShowsTheErrorTip()
+        {
+            Harness.Serial(new Model_LANTEDEX1039_2());
+            Harness.StopSerial();
+            var page = Harness.Page<LANTEDEX1039_2>();
+            Harness.Get<UIComboBox>(page, "uiComboBox1").Text = "9600";
+            Harness.Call(page, "uiSymbolButton10_Click");
+            Assert.Contains("修改失败", UIMessageTip.LastTip);
+        }
+
+        [Fact]
         public void MasterAndSlaveTextsSwitchTheMode()
         {
             var model = new Model_LANTEDEX1039_2();

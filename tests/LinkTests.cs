@@ -56,6 +56,27 @@ namespace Tests
         }
 
         [Fact]
+        public void BadCrcAndClosedPortFail()
+        {
+            Harness.Serial(new Model_LANTEDEX1039_2());
+            Harness.StopSerial();
+            byte[] reply = { 0x01, 0x03, 0x02, 0x12, 0x34, 0x00, 0x00 };
+            byte[] crc = MODBUS.CRC16(reply, 0, 5);
+            reply[5] = crc[1]; reply[6] = (byte)(crc[0] ^ 1);
+            Harness.FromDevice(reply);
+            Assert.Equal(0, CommonRes.UART_ModbbusReceive(MODBUS.ucRxData, 7, 500));
+            reply[6] = crc[0];
+            Harness.FromDevice(reply);
+            Assert.Equal(7, CommonRes.UART_ModbbusReceive(MODBUS.ucRxData, 7, 500));
+            string name = CommonRes.Port.PortName;
+            CommonRes.Port.Close();
+            Assert.False(CommonRes.Read_03(1, 3, 0, 1));
+            Assert.False(CommonRes.Wrtie_10(1, 16, 0, 1, new byte[2]));
+            Assert.Equal(0, CommonRes.UART_ModbbusReceive(MODBUS.ucRxData, 7, 100));
+            Assert.True(CommonRes.Open(name, 9600));
+        }
+
+        [Fact]
         public void TerminalFramesFillTheMailboxAndBadOnesAreDropped()
         {
             byte[] good = s4G.Packet("ID-1", 0x9002, new byte[] { 1, 0x41 }, 2);
@@ -66,6 +87,10 @@ namespace Tests
             byte[] bad = (byte[])good.Clone();
             bad[26] ^= 0xFF;
             Assert.False(s4G.Receive(bad, bad.Length, "x"));
+            Assert.False(s4G.Receive(good, 27, "x"));
+            byte[] wrongHead = (byte[])good.Clone();
+            wrongHead[0] = 0x01; wrongHead[1] = 0x06;
+            Assert.False(s4G.Receive(wrongHead, wrongHead.Length, "x"));
             Assert.Equal(0, s4G.ReceiveFunc);
             Assert.True(s4G.Receive(good, good.Length, "x"));
             Assert.Equal(0x9002, s4G.ReceiveFunc);
