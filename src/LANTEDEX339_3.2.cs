@@ -258,6 +258,7 @@ namespace Sunny.UI.Demo
                     }
                     uiDataGridView2.Rows[0].Cells[5].Value = " ";
 
+                    bDataUpdataFlag = true;
                     ClassA.s4G.ReceiveFunc = 0;
                     break;
 
@@ -313,7 +314,7 @@ namespace Sunny.UI.Demo
                     ClassA.s4G.ReceiveFunc = 0;
                     break;
 
-                case 0x1004:
+                case 0x1008:
                     ClassA.s4G.ReceiveFunc = 0;
                     
                     datas.Clear();
@@ -482,7 +483,7 @@ namespace Sunny.UI.Demo
                                 cc = cc + " 反向有功电能：" + fl.ToString("0.00") + " kWh ";
 
 
-                                cc = cc + (ClassA.s4G.ucReceiveData[24] == 1 ? "反向" : "正向");
+                                cc = cc + (ClassA.s4G.ucReceiveData[24 + m] == 1 ? "反向" : "正向");
 
                                 fl = (float)(ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 26 + m) / 100.0);
                                 cc = cc + " 频率：" + fl.ToString("0.00") + "  Hz ";
@@ -618,7 +619,7 @@ namespace Sunny.UI.Demo
                        
                     }
                     break;
-                case 0x1003:
+                case 0x1007:
                     if (ClassA.s4G.ucReceiveData[0] == 1)
                     {
                         

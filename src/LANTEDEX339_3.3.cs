@@ -375,7 +375,7 @@ namespace Sunny.UI.Demo
                 byte[] RowData1 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[0].Value.ToString());
                 byte[] RowData2 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[1].Value.ToString());
                 byte[] RowData3 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[2].Value.ToString());
-                if (RowData2.Length > 2 || RowData1.Length > 2 || RowData3.Length > 2)
+                if (RowData2.Length != 2 || RowData1.Length != 2 || RowData3.Length != 2)
                 {
                     ShowWarningTip("请检查数据");
                     return;
@@ -708,6 +708,7 @@ namespace Sunny.UI.Demo
             // The register count rounds up: 5 bytes need 3 registers.
             ushort length = (ushort)((SendBuf.Length / 2) + (SendBuf.Length % 2 == 0 ? 0 : 1));
             Array.Copy(SendBuf, 0, MODBUS.ucTxData, 0, SendBuf.Length);
+            MODBUS.ucTxData[SendBuf.Length] = 0;
             if (GlobalData.ControlFlag_RS485)
             {
 
@@ -749,6 +750,7 @@ namespace Sunny.UI.Demo
             byte[] SendBuf = MODBUS.StringToByte(uiTextBox5.Text);
             ushort length = (ushort)((SendBuf.Length / 2) + (SendBuf.Length % 2 == 0 ? 0 : 1));
             Array.Copy(SendBuf, 0, MODBUS.ucTxData, 0, SendBuf.Length);
+            MODBUS.ucTxData[SendBuf.Length] = 0;
             if (GlobalData.ControlFlag_RS485)
             {
 
@@ -765,13 +767,13 @@ namespace Sunny.UI.Demo
                 if (length == 0)
                 {
                     s4G.BUFF[0] = 0x0003;
-                    s4G.BUFF[1] = 0x0001;
+                    s4G.BUFF[1] = 0x0002;
                     s4G.SendData((ushort)0x1004, s4G.BUFF, 2);
                 }
                 else
                 {
                     s4G.BUFF[0] = 0x0002;
-                    s4G.BUFF[1] = 0x0001;
+                    s4G.BUFF[1] = 0x0002;
                     Array.Copy(SendBuf, 0, s4G.BUFF, 2, SendBuf.Length);
                     s4G.BUFF[SendBuf.Length + 2] = 0x003B;
                     s4G.SendData((ushort)0x1004, s4G.BUFF, SendBuf.Length + 3);

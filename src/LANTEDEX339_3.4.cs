@@ -18,6 +18,7 @@ namespace Sunny.UI.Demo
             ushort Length = (ushort)((temp.Length / 2) + (temp.Length % 2 == 0 ? 0 : 1));
 
             Array.Copy(temp, 0, MODBUS.ucTxData, 0, temp.Length);
+            MODBUS.ucTxData[temp.Length] = 0;
 
             if (false == GlobalData.ControlFlag_RS485)
             {
@@ -27,13 +28,13 @@ namespace Sunny.UI.Demo
                 if (Length == 0)
                 {
                     s4G.BUFF[0] = (byte)3;
-                    s4G.BUFF[1] = (byte)1;
+                    s4G.BUFF[1] = (byte)3;
                     s4G.SendData((ushort)LteCommand.MBUS_TCPIPA_TO_CPU_SET_SCADA_IP, s4G.BUFF, 2);
                 }
                 else
                 {
                     s4G.BUFF[0] = (byte)2;
-                    s4G.BUFF[1] = (byte)1;
+                    s4G.BUFF[1] = (byte)3;
 
                     Array.Copy(temp, 0, s4G.BUFF, 2, temp.Length);
 
@@ -60,19 +61,20 @@ namespace Sunny.UI.Demo
             ushort Length = (ushort)((temp.Length / 2) + (temp.Length % 2 == 0 ? 0 : 1));
 
             Array.Copy(temp, 0, MODBUS.ucTxData, 0, temp.Length);
+            MODBUS.ucTxData[temp.Length] = 0;
 
             if (false == GlobalData.ControlFlag_RS485)
             {
                 if (Length == 0)
                 {
                     s4G.BUFF[0] = (byte)3;
-                    s4G.BUFF[1] = (byte)1;
+                    s4G.BUFF[1] = (byte)4;
                     s4G.SendData((ushort)LteCommand.MBUS_TCPIPA_TO_CPU_SET_SCADA_IP, s4G.BUFF, 2);
                 }
                 else
                 {
                     s4G.BUFF[0] = (byte)2;
-                    s4G.BUFF[1] = (byte)1;
+                    s4G.BUFF[1] = (byte)4;
 
                     Array.Copy(temp, 0, s4G.BUFF, 2, temp.Length);
 
@@ -97,19 +99,20 @@ namespace Sunny.UI.Demo
             ushort Length = (ushort)((temp.Length / 2) + (temp.Length % 2 == 0 ? 0 : 1));
 
             Array.Copy(temp, 0, MODBUS.ucTxData, 0, temp.Length);
+            MODBUS.ucTxData[temp.Length] = 0;
 
             if (false == GlobalData.ControlFlag_RS485)
             {
                 if (Length == 0)
                 {
                     s4G.BUFF[0] = (byte)3;
-                    s4G.BUFF[1] = (byte)1;
+                    s4G.BUFF[1] = (byte)5;
                     s4G.SendData((ushort)LteCommand.MBUS_TCPIPA_TO_CPU_SET_SCADA_IP, s4G.BUFF, 2);
                 }
                 else
                 {
                     s4G.BUFF[0] = (byte)2;
-                    s4G.BUFF[1] = (byte)1;
+                    s4G.BUFF[1] = (byte)5;
 
                     Array.Copy(temp, 0, s4G.BUFF, 2, temp.Length);
 

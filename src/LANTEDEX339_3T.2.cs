@@ -46,8 +46,8 @@ namespace Sunny.UI.Demo
 						{
 							CacheData[i, col] = tempa[i];
 						}
-						Ebuffindex -= 100;
 					}
+					Ebuffindex -= 100;
 				}
 
 				LineChart.Refresh();
@@ -217,6 +217,7 @@ namespace Sunny.UI.Demo
 
 					uiDataGridView2.Rows[0].Cells[5].Value = " ";          //电压单位
 					
+					bDataUpdataFlag = true;
 					ClassA.s4G.ReceiveFunc = 0;  //标志处理完成
 					break;
 				case 0xA000:   //MODBUS S2 4G 数据接收 报文长度大于85字节

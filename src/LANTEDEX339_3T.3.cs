@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Sunny.UI.Win32;
 using Sunny.UI;
 using FCommon1;
-using myConverter;
 namespace Sunny.UI.Demo
 {
     public partial class LANTEDEX339_3T : UIPage
@@ -101,7 +100,7 @@ namespace Sunny.UI.Demo
                         ushort CommuRate = 0;
                         // Speed codes 3..7 map to 1200..19200 bps. Any other code is shown as
                         // 9600.
-                        switch (ClassA.MODBUS.ucRxData[15])
+                        switch (ClassA.MODBUS.ucRxData[16])
                         {
                             case 0x03:
                                 CommuRate = 1200;
@@ -421,12 +420,11 @@ namespace Sunny.UI.Demo
             p[0] = 0X02;
             for (int i = 0; i < rowCount - 1; i++)
             {
-                byte[] p1 = myConverter.myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[0].Value.ToString());
-                byte[] p2 = myConverter.myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[1].Value.ToString());
-                byte[] p3 = myConverter.myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[2].Value.ToString());
-                // Only values longer than two bytes are rejected here. Each cell still has to give
-                // exactly two bytes for the copies below.
-                if (p2.Length > 2 || p1.Length > 2 || p3.Length > 2)
+                byte[] p1 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[0].Value.ToString());
+                byte[] p2 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[1].Value.ToString());
+                byte[] p3 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[2].Value.ToString());
+                // Each cell has to give exactly two bytes for the copies below.
+                if (p2.Length != 2 || p1.Length != 2 || p3.Length != 2)
                 {
                     ShowWarningTip("请检查数据", 1000);
                     return;
@@ -741,10 +739,10 @@ namespace Sunny.UI.Demo
         {
             byte[] p1 = ClassA.MODBUS.StringToByte(uiTextBox6.Text);
             // Byte count rounded up to whole 16-bit registers, for example 5 bytes gives 3
-            // registers. On an odd count the last register's low byte is whatever ucTxData already
-            // holds.
+            // registers. On an odd count the last register's low byte is zero.
             ushort length = (ushort)((ushort)(p1.Length / 2) + ((p1.Length % 2) == 0 ? 0 : 1));
             Array.Copy(p1, 0, ClassA.MODBUS.ucTxData, 0, p1.Length);
+            ClassA.MODBUS.ucTxData[p1.Length] = 0;
             if (ClassA.GlobalData.ControlFlag_RS485)
             {
                 if (CommonRes.Wrtie_10(ClassA.MODBUS.Deceice, 0X10, 0X16F, length, ClassA.MODBUS.ucTxData, 1000) == false)
@@ -784,6 +782,7 @@ namespace Sunny.UI.Demo
             byte[] p1 = ClassA.MODBUS.StringToByte(uiTextBox5.Text);
             ushort length = (ushort)((ushort)(p1.Length / 2) + ((p1.Length % 2) == 0 ? 0 : 1));
             Array.Copy(p1, 0, ClassA.MODBUS.ucTxData, 0, p1.Length);
+            ClassA.MODBUS.ucTxData[p1.Length] = 0;
             if (ClassA.GlobalData.ControlFlag_RS485)
             {
                 // 0x188 is 0x16F + 25 registers (50 bytes), which is where the uiTextBox5 half of
@@ -801,13 +800,13 @@ namespace Sunny.UI.Demo
                 if (length == 0)
                 {
                     ClassA.s4G.BUFF[0] = 0X03;
-                    ClassA.s4G.BUFF[1] = 0X01;
+                    ClassA.s4G.BUFF[1] = 0X02;
                     ClassA.s4G.SendData(0x1004, ClassA.s4G.BUFF, 2);
                 }
                 else
                 {
                     ClassA.s4G.BUFF[0] = 0X02;
-                    ClassA.s4G.BUFF[1] = 0X01;
+                    ClassA.s4G.BUFF[1] = 0X02;
                     Array.Copy(p1, 0, ClassA.s4G.BUFF, 2, p1.Length);
                     ClassA.s4G.BUFF[p1.Length + 2] = 0X3B;
                     ClassA.s4G.SendData(0x1004, ClassA.s4G.BUFF, p1.Length + 3);

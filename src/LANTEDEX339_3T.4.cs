@@ -21,6 +21,7 @@ namespace Sunny.UI.Demo
             // gives 0.
             ushort _wordaddress = (ushort)((txdata.Length / 2) + (txdata.Length % 2 == 0 ? 0 : 1));       //写入通讯数据数量
             Array.Copy(txdata, 0, MODBUS.ucTxData, 0, txdata.Length);
+            MODBUS.ucTxData[txdata.Length] = 0;
             //串口指令发送
             if (GlobalData.ControlFlag_RS485)
             {
@@ -40,13 +41,13 @@ namespace Sunny.UI.Demo
                 if (_wordaddress == 0)   //无数据可删除 
                 {
                     s4G.BUFF[0] = 0x03;
-                    s4G.BUFF[1] = 0x01;
+                    s4G.BUFF[1] = 0x03;
                     s4G.SendData(0x1004, s4G.BUFF, 2);
                 }
                 else                   //有数据要保存
                 {
                     s4G.BUFF[0] = 0x02;
-                    s4G.BUFF[1] = 0x01;
+                    s4G.BUFF[1] = 0x03;
                     Array.Copy(txdata, 0, s4G.BUFF, 2, txdata.Length);
                     // The text is closed with 0x3B, so the frame is 2 header bytes, the text and
                     // the terminator: 4 text bytes give a length of 7.
@@ -61,6 +62,7 @@ namespace Sunny.UI.Demo
             byte[] txdata = MODBUS.StringToByte(uiTextBox3.Text);
             ushort _wordaddress = (ushort)((txdata.Length / 2) + (txdata.Length % 2 == 0 ? 0 : 1));       //写入通讯数据数量
             Array.Copy(txdata, 0, MODBUS.ucTxData, 0, txdata.Length);
+            MODBUS.ucTxData[txdata.Length] = 0;
             //串口指令发送
             if (GlobalData.ControlFlag_RS485)
             {
@@ -78,13 +80,13 @@ namespace Sunny.UI.Demo
                 if (_wordaddress == 0)   //无数据可删除 
                 {
                     s4G.BUFF[0] = 0x03;
-                    s4G.BUFF[1] = 0x01;
+                    s4G.BUFF[1] = 0x04;
                     s4G.SendData(0x1004, s4G.BUFF, 2);
                 }
                 else                   //有数据要保存
                 {
                     s4G.BUFF[0] = 0x02;
-                    s4G.BUFF[1] = 0x01;
+                    s4G.BUFF[1] = 0x04;
                     Array.Copy(txdata, 0, s4G.BUFF, 2, txdata.Length);
                     s4G.BUFF[txdata.Length + 2] = 0x3b;
                     s4G.SendData(0x1004, s4G.BUFF, txdata.Length + 3);
@@ -97,6 +99,7 @@ namespace Sunny.UI.Demo
             byte[] txdata = MODBUS.StringToByte(uiTextBox4.Text);
             ushort _wordaddress = (ushort)((txdata.Length / 2) + (txdata.Length % 2 == 0 ? 0 : 1));       //写入通讯数据数量
             Array.Copy(txdata, 0, MODBUS.ucTxData, 0, txdata.Length);
+            MODBUS.ucTxData[txdata.Length] = 0;
             //串口指令发送
             if (GlobalData.ControlFlag_RS485)
             {
@@ -114,13 +117,13 @@ namespace Sunny.UI.Demo
                 if (_wordaddress == 0)   //无数据可删除 
                 {
                     s4G.BUFF[0] = 0x03;
-                    s4G.BUFF[1] = 0x01;
+                    s4G.BUFF[1] = 0x05;
                     s4G.SendData(0x1004, s4G.BUFF, 2);
                 }
                 else                   //有数据要保存
                 {
                     s4G.BUFF[0] = 0x02;
-                    s4G.BUFF[1] = 0x01;
+                    s4G.BUFF[1] = 0x05;
                     Array.Copy(txdata, 0, s4G.BUFF, 2, txdata.Length);
                     s4G.BUFF[txdata.Length + 2] = 0x3b;
                     s4G.SendData(0x1004, s4G.BUFF, txdata.Length + 3);
