@@ -336,6 +336,7 @@ namespace Sunny.UI.Demo
                 lineSeriesL.Symbol = UILinePointSymbol.Star;
             }
             LineChart.SetOption(option);
+            uiCheckBoxGroup2.SelectedIndexes = new System.Collections.Generic.List<int>();
        
 
             // History row j is the x value. Column i holds channel i+1, found by matching the

@@ -94,8 +94,7 @@ namespace Sunny.UI.Demo
                 Value = MODBUS.ArrayToUInt16(MODBUS.ucRxData, 23);
                 // Leakage current goes in the spare last column of the current row.
                 uiDataGridView1.Rows[0].Cells[7].Value = (((Value & 0x8000) == 0x8000) ? "-" : "") + ((Value & 0x7FFF) / 1000.0).ToString("0.000") + " A";
-                // Leakage current goes into cache column 10. timer1_Tick only plots columns 0-9,
-                // so this column is stored but never charted.
+                // Leakage current goes into cache column 10, charted as "Channel 11".
                 CacheData[Ebuffindex, 10] = (float)(((Value & 0x8000) == 0x8000) ? (0 - (Value & 0x7FFF) / 1000.0) : ((Value & 0x7FFF) / 1000.0));
 
                 //有功功率
@@ -176,10 +175,10 @@ namespace Sunny.UI.Demo
             bDataUpdataFlag = false;
             for (int i = 0; i < uiCheckBoxGroup12.SelectedIndexes.Count; i++)
             {
-                for (int j = 0; j < 10; j++)
+                for (int j = 0; j < 11; j++)
                 {
                     // Chart series are matched by the item text "Channel n", which maps to cache
-                    // column n-1. Only columns 0-9 can be plotted.
+                    // column n-1. Columns 0-10 can be plotted.
                     if (uiCheckBoxGroup12.SelectedItems[i].ToString() == ("Channel " + (j + 1).ToString()))
                     {
                         LineChart.Option.AddData(uiCheckBoxGroup12.SelectedItems[i].ToString(), Ebuffindex, CacheData[Ebuffindex, j]);
@@ -198,19 +197,19 @@ namespace Sunny.UI.Demo
                 LineChart.Option.XAxis.Min = Ebuffindex - 50;
                 LineChart.Option.XAxis.MinAuto = false;
             }
-            // Past 1500 rows the cache is compacted. Rows 500-1499 move down to 0-999 and the
+            // Past 1500 rows the cache is compacted. Rows 500-1500 move down to 0-1000 and the
             // index drops by 500, so 1501 becomes 1001. The cache needs at least 1501 rows for
             // this to hold.
             if (Ebuffindex > 1500)
             {
-                for (int i = 0; i < 10; i++)
+                for (int i = 0; i < 11; i++)
                 {
-                    float[] HalfData = new float[1000];
-                    for (int j = 0; j < 1000; j++)
+                    float[] HalfData = new float[1001];
+                    for (int j = 0; j < 1001; j++)
                     {
                         HalfData[j] = CacheData[j + 500, i];
                     }
-                    for (int j = 0; j < 1000; j++)
+                    for (int j = 0; j < 1001; j++)
                     {
                         CacheData[j, i] = HalfData[j];
                     }
@@ -243,7 +242,7 @@ namespace Sunny.UI.Demo
                 // numericUpDown1. The lines below therefore have to run after it to leave the
                 // timer running with this box's interval.
                 checkTiming.Checked = false;
-                numericUpDown1.Enabled = false;
+                numericUpDown2.Enabled = false;
                 // The interval comes from numericUpDown2 here, while checkTiming uses
                 // numericUpDown1.
                 timer2.Interval = (int)numericUpDown2.Value;
@@ -251,7 +250,7 @@ namespace Sunny.UI.Demo
             }
             else
             {
-                numericUpDown1.Enabled = true;
+                numericUpDown2.Enabled = true;
                 timer2.Stop();
             }
         }

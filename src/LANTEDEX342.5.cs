@@ -440,9 +440,9 @@ namespace Sunny.UI.Demo
             {
                 for(int j = 0; j < uiCheckBoxGroup12.SelectedIndexes.Count; j++)
                 {
-                    // Only names "Channel 1" to "Channel 10" match. Column k-1 holds channel k, so
+                    // Only names "Channel 1" to "Channel 11" match. Column k-1 holds channel k, so
                     // "Channel 3" reads CacheData[i,2].
-                    for (int k = 1; k < 11; k++)
+                    for (int k = 1; k < 12; k++)
                     {
                         if (uiCheckBoxGroup12.SelectedItems[j].ToString() == "Channel "+k.ToString())
                         {

@@ -16,8 +16,8 @@ namespace Sunny.UI.Demo
         int TxCount = 0;
         byte[] EventBuff = new byte[600];
         /// <summary>
-        /// Each of up to 2000 sample rows holds 20 float channels. Only columns 0..5 (three
-        /// voltages, three currents) are written in this file.
+        /// Each of up to 2000 sample rows holds 20 float channels. Only columns 0..6 (three
+        /// voltages, three currents, In) are written in this file.
         /// </summary>
         float[,] CacheData = new float[2000, 20];
         private IContainer components = null;
@@ -51,7 +51,7 @@ namespace Sunny.UI.Demo
             // Clearing the rows first lets the method be called again before each poll without
             // stacking duplicate rows. Values sit in the odd columns and labels in the even ones.
             uiDataGridView4.Rows.Clear();
-            for (int i = 0; i < 3; i++)
+            for (int i = 0; i < 4; i++)
             {
                 uiDataGridView4.Rows.Add();
             }
@@ -77,7 +77,7 @@ namespace Sunny.UI.Demo
         void ShowUiDataGridView2()
         {
             uiDataGridView2.Rows.Clear();
-            for (int i = 0; i < 12; i++)
+            for (int i = 0; i < 13; i++)
             {
                 uiDataGridView2.Rows.Add();
             }
@@ -150,7 +150,7 @@ namespace Sunny.UI.Demo
         void ShowuiDataGridView3Volt()
         {
             uiDataGridView3.Rows.Clear();
-            for (int i = 0; i < 3; i++)
+            for (int i = 0; i < 4; i++)
             {
                 uiDataGridView3.Rows.Add();
             }
@@ -174,7 +174,7 @@ namespace Sunny.UI.Demo
         void ShowUiDataGridViewWay2()
         {
             uiDataGridView1.Rows.Clear();
-            for (int i = 0; i < 12; i++)
+            for (int i = 0; i < 13; i++)
             {
                 uiDataGridView1.Rows.Add();
             }
@@ -325,8 +325,9 @@ namespace Sunny.UI.Demo
                     uiDataGridView2.Rows[2].Cells[7].Value = ((FFloat / 100.0)).ToString("0.00") + " %";
                     FFloat = MODBUS.ArrayToUInt16(MODBUS.ucRxData, 23);
                     // The neutral current In uses the same sign-magnitude milliamp encoding as the
-                    // phase currents.
+                    // phase currents; it is charted as "Channel 7" (I1n).
                     uiDataGridView2.Rows[0].Cells[7].Value = (((FFloat & 0x8000) == 0x8000) ? "-" : "") + (((FFloat & 0x7fff) / 1000.0)).ToString("0.000") + " A";
+                    CacheData[Ebuffindex, 6] = (float)(((FFloat & 0x8000) == 0x8000) ? 0 - ((FFloat & 0x7fff) / 1000.0) : ((FFloat & 0x7fff) / 1000.0));
 
                     for (i = 0; i < 4; i++)
                     {

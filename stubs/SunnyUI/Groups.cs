@@ -96,7 +96,8 @@ namespace Sunny.UI
         public List<int> SelectedIndexes
         {
             get => Enumerable.Range(0, buttons.Count).Where(i => buttons[i].Checked).ToList();
-            set { for (int i = 0; i < buttons.Count; i++) buttons[i].Checked = value != null && value.Contains(i); }
+            // Ticks the listed items and leaves the others as they are (the pages clear with UnSelectAll).
+            set { if (value != null) foreach (int i in value) if (i >= 0 && i < buttons.Count) buttons[i].Checked = true; }
         }
 
         public List<object> SelectedItems => SelectedIndexes.Select(i => Items[i]).ToList();
