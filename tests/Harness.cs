@@ -48,6 +48,7 @@ namespace Tests
             CommonRes.Port.DiscardInBuffer();
             MODBUS.Deceice = model.Memory.Address;
             GlobalData.ControlFlag_RS485 = true;
+            s4G.ReceiveFunc = 0;
             return serial;
         }
 
@@ -78,8 +79,11 @@ namespace Tests
             }
             terminal?.Dispose();
             for (int i = 0; i < 100 && s4G.links.Count > 0; i++) Thread.Sleep(10);
+            s4G.IMEI = null;
             terminal = new TerminalDevice("127.0.0.1", serverPort, model);
             for (int i = 0; i < 200 && s4G.links.Count == 0; i++) Thread.Sleep(10);
+            // A terminal that announces itself has done so before the test begins.
+            for (int i = 0; i < 300 && model.Login() != null && s4G.IMEI == null; i++) Thread.Sleep(10);
             Thread.Sleep(100);
             s4G.ReceiveFunc = 0;
             GlobalData.ControlFlag_RS485 = false;

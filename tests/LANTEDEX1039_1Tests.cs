@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Stubs.Devices;
 using Sunny.UI;
+using Sunny.UI.ClassA;
 using Sunny.UI.Demo;
 using Xunit;
 
@@ -21,6 +22,7 @@ namespace Tests
             var m = new Model_LANTEDEX1039_1();
             page = Harness.Page<LANTEDEX1039_1>();
             Harness.Serial(m);
+            s4G.ReceiveFunc = 0;   // no 4G reply left from earlier tests
             return m;
         }
 
@@ -67,7 +69,7 @@ namespace Tests
             Serial();
             Get<NumericUpDown>("numericUpDown1").Value = 200;
             Get<CheckBox>("checkTiming").Checked = true;
-            Harness.Pump(900);
+            Assert.True(Harness.Until(() => Get<UIPagination>("uiPagination1").TotalCount >= 6));
             Get<CheckBox>("checkTiming").Checked = false;
             Assert.True(Get<UIPagination>("uiPagination1").TotalCount >= 6);   // 3 rows a poll
             Assert.Equal("1039", Cell("uiDataGridView4", 0, 2));
@@ -177,8 +179,8 @@ namespace Tests
             Harness.Until(() => m.List.Count == 3);
             Select(0);
             Call("uiSymbolButton15_Click");
-            Harness.Until(() => m.List.Count == 2);
-            Assert.Equal(new ushort[] { 3, 5 }, m.List.Select(e => e[0]));
+            Harness.Until(() => m.List.ToArray().Select(e => e[0]).SequenceEqual(new ushort[] { 3, 5 }));   // the device edits its list on its own thread
+            Assert.Equal(new ushort[] { 3, 5 }, m.List.ToArray().Select(e => e[0]));
         }
 
         [Fact]

@@ -42,7 +42,7 @@ namespace Tests
             Harness.Get<CheckBox>(page, "checkTiming").Checked = true;
             Harness.Pump(400);
             device.Model.Memory.Holding[72] = 23000;
-            Harness.Pump(600);
+            Assert.True(Harness.Until(() => Cell(Harness.Get<ListView>(page, "DeceiveList"), 0) == "230.00"));
             Harness.Get<CheckBox>(page, "checkTiming").Checked = false;
             Assert.Equal("230.00", Cell(Harness.Get<ListView>(page, "DeceiveList"), 0));
         }
@@ -101,10 +101,10 @@ namespace Tests
             Harness.Serial(model);
             var page = Harness.Page<LANTEDEX1039_2>();
             Harness.Call(page, "uiSymbolButton31_Click");
-            Harness.Pump(100);
+            Assert.True(Harness.Until(() => model.Mode == "Master"));
             Assert.Equal("Master", model.Mode);
             Harness.Call(page, "uiSymbolButton30_Click");
-            Harness.Pump(100);
+            Assert.True(Harness.Until(() => model.Mode == "Slave"));
             Assert.Equal("Slave", model.Mode);
         }
     }

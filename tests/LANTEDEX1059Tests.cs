@@ -59,7 +59,7 @@ namespace Tests
             Serial();
             Get<NumericUpDown>("numericUpDown1").Value = 100;
             Get<CheckBox>("checkTiming").Checked = true;
-            Harness.Pump(700);
+            Assert.True(Harness.Until(() => int.Parse(Get<UITextBox>("uiTextBox1").Text) >= 2));
             Get<CheckBox>("checkTiming").Checked = false;
             Assert.True(int.Parse(Get<UITextBox>("uiTextBox1").Text) >= 2);
             Assert.Equal("220.30", Cell("uiDataGridView2", 0, 1));

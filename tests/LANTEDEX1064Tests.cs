@@ -24,7 +24,7 @@ namespace Tests
             var timing = Harness.Get<CheckBox>(p, "checkTiming");
             timing.Checked = true;
             m.Memory.Holding[0x48] = 23000;
-            Harness.Pump(700);
+            Assert.True(Harness.Until(() => Cell(p, 0) == "230.00"));
             timing.Checked = false;
             Assert.Equal("230.00", Cell(p, 0));
         }
@@ -153,7 +153,7 @@ namespace Tests
             Harness.Terminal(m);
             var p = Harness.Page<LANTEDEX1064>();
             Harness.Call(p, "uiSymbolButton17_Click");
-            for (int i = 0; i < 100 && s4G.ReceiveFunc != 0x1007; i++) Harness.Pump(10);
+            Assert.True(Harness.Until(() => s4G.ReceiveFunc == 0x1007));
             Assert.Equal(0x1007, s4G.ReceiveFunc);
             Assert.Equal(new byte[] { 1, 0x00, 0x01, 0x00, 0x03, 0x00, 0x48 }, s4G.ucReceiveData.Take(7));
 
@@ -161,8 +161,9 @@ namespace Tests
             grid.Rows.Clear();
             grid.Rows.Add("0002", "0003", "0100");
             Harness.Call(p, "uiSymbolButton16_Click");
-            for (int i = 0; i < 100 && m.List[0][1] != 2; i++) Harness.Pump(10);
-            Assert.Equal(new byte[] { 0x00, 0x02, 0x00, 0x03, 0x01, 0x00 }, Assert.Single(m.List));
+            Assert.True(Harness.Until(() => { var list = m.List.ToArray(); return list.Length > 0 && list[0][1] == 2; }));   // rebuilt on the device's thread
+            Assert.Equal(new byte[] { 0x00, 0x02, 0x00, 0x03, 0x01, 0x00 }, Assert.Single(m.List.ToArray()));
+            s4G.ReceiveFunc = 0;   // this page never takes the list reply: left in the mailbox it would rebuild the next page's grid
         }
     }
 }

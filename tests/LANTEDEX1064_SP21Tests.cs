@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Stubs.Devices;
 using Sunny.UI;
@@ -32,8 +33,13 @@ namespace Tests
 
         static UISwitch Switch(LANTEDEX1064_SP21 p, int n) => Harness.Get<UISwitch>(p, "uiSwitch" + n);
 
-        // Relay board commands get no reply: give the board time to take each one.
-        static void Taken() => Harness.Pump(100);
+        // Relay board commands get no reply: send one and wait until the board has taken it.
+        static void Taken(Board m, Action send)
+        {
+            int n = m.Frames.Count;
+            send();
+            Assert.True(Harness.Until(() => m.Frames.Count > n));
+        }
 
         [Fact]
         public void MeterReadAndCommSettings()
@@ -58,13 +64,11 @@ namespace Tests
         public void RelaySwitchesSendTheirRelayNumber()
         {
             var m = Start(out var p);
-            Switch(p, 1).Active = true;
-            Taken();
+            Taken(m, () => Switch(p, 1).Active = true);
             Assert.Equal(new byte[] { 0x52, 1, 0x01, 0, 0x02, 0x01, 0, 0, 0, 0x4C }, m.Frames[0]);
-            foreach (int n in new[] { 10, 11, 12 }) { Switch(p, n).Active = true; Taken(); }
+            foreach (int n in new[] { 10, 11, 12 }) Taken(m, () => Switch(p, n).Active = true);
             Assert.True(m.Relay(2) && m.Relay(10) && m.Relay(11) && m.Relay(12));
-            Switch(p, 11).Active = false;
-            Taken();
+            Taken(m, () => Switch(p, 11).Active = false);
             Assert.False(m.Relay(11));
         }
 
@@ -76,15 +80,12 @@ namespace Tests
             Harness.Call(p, "uiSymbolButton5_Click");
             Assert.True(Switch(p, 3).Active && Switch(p, 5).Active && !Switch(p, 4).Active);
             Assert.Single(m.Frames);   // only the read, no relay command back
-            Switch(p, 5).Active = false;
-            Taken();
+            Taken(m, () => Switch(p, 5).Active = false);
             Assert.False(m.Relay(5));
 
-            Harness.Call(p, "uiSymbolButton9_Click");
-            Taken();
+            Taken(m, () => Harness.Call(p, "uiSymbolButton9_Click"));
             Assert.True(m.Relay(1) && m.Relay(6) && m.Relay(12));
-            Harness.Call(p, "uiSymbolButton11_Click");
-            Taken();
+            Taken(m, () => Harness.Call(p, "uiSymbolButton11_Click"));
             Assert.False(m.Relay(1) || m.Relay(6) || m.Relay(12));
         }
 
@@ -110,8 +111,7 @@ namespace Tests
             Harness.Call(p, "uiSymbolButton31_Click");   // input 3
             Assert.Equal(new[] { 2 }, outputs.SelectedIndexes);
             Harness.Call(p, "uiSymbolButton46_Click");
-            Harness.Call(p, "uiSymbolButton30_Click");
-            Taken();
+            Taken(m, () => Harness.Call(p, "uiSymbolButton30_Click"));
             Assert.Equal(new byte[] { 0x52, 1, 0x09, 0, 3, 0xFF, 0x0F, 0, 0, 0x4C }, m.Frames[1]);
             Harness.Call(p, "uiSymbolButton47_Click");
             Harness.Call(p, "uiSymbolButton31_Click");
@@ -123,11 +123,10 @@ namespace Tests
         {
             var m = Start(out var p);
             Harness.Get<UIIntegerUpDown>(p, "uiIntegerUpDown7").Value = 30;
-            Harness.Call(p, "uiSymbolButton48_Click_1");
-            Taken();
+            Taken(m, () => Harness.Call(p, "uiSymbolButton48_Click_1"));
             Harness.Get<UIIntegerUpDown>(p, "uiIntegerUpDown8").Value = 300;
             Harness.Call(p, "uiSymbolButton8_Click");
-            Taken();
+            Harness.Pump(100);                                      // refused: nothing may reach the board
             Assert.Equal("Error: 时间过长", UIMessageTip.LastTip);
             Assert.Equal(new[] { 30, 10 }, new int[] { m.Memory.Holding[0x10D], m.Memory.Holding[0x10E] });
         }

@@ -16,6 +16,7 @@ namespace Tests
         static LANTEDEX339_2 SerialPage(Model_LANTEDEX339_2 m)
         {
             Harness.Serial(m);
+            s4G.ReceiveFunc = 0;   // a 4G reply left by an earlier test would refill the grid
             return Harness.Page<LANTEDEX339_2>();
         }
 
@@ -25,11 +26,13 @@ namespace Tests
 
         static T C<T>(LANTEDEX339_2 p, string name) => Harness.Get<T>(p, name);
 
-        // Clicks an HJ 212 button and lets the page's timer take the reply.
+        static int Points(LANTEDEX339_2 p) => C<UILineChart>(p, "LineChart").Option.Series["Line1"].YData.Count;
+
+        // Clicks an HJ 212 button and waits until the page's timer has taken the reply and the log.
         static void Hj(LANTEDEX339_2 p, string button)
         {
             Harness.Call(p, button);
-            Harness.Pump(250);
+            Assert.True(Harness.Until(() => !HJ212.bReceiveFlag && !GlobalData.HJ212flag));
         }
 
         [Fact]
@@ -37,7 +40,7 @@ namespace Tests
         {
             var p = SerialPage(new Model_LANTEDEX339_2());
             Harness.Call(p, "uiSymbolButton1_Click_1");
-            Harness.Pump(250);
+            Assert.True(Harness.Until(() => Points(p) > 0));
             Assert.Equal(new object[] { "220.50", "221.10", "219.80", "0.982" }, new[] { Rows(p)[0].Cells[2].Value, Rows(p)[0].Cells[3].Value, Rows(p)[0].Cells[4].Value, Rows(p)[5].Cells[2].Value });
             var s = C<UILineChart>(p, "LineChart").Option.Series;
             Assert.Equal(new[] { 220.5, 221.1, 219.8 }, new[] { "Line1", "Line2", "Line3" }.Select(n => Math.Round(s[n].YData.Single(), 2)));
@@ -49,13 +52,13 @@ namespace Tests
             Harness.Terminal(new Model_LANTEDEX339_2());
             var p = Harness.Page<LANTEDEX339_2>();
             Harness.Call(p, "uiSymbolButton1_Click_1");
-            Harness.Pump(300);
+            Assert.True(Harness.Until(() => Points(p) > 0));
             Assert.Equal(new object[] { "220.500", "5.120", "50.000" }, new[] { Rows(p)[0].Cells[2].Value, Rows(p)[1].Cells[2].Value, Rows(p)[9].Cells[2].Value });
             C<NumericUpDown>(p, "numericUpDown1").Value = 100;
             C<CheckBox>(p, "checkTiming").Checked = true;
-            Harness.Pump(600);
+            Assert.True(Harness.Until(() => Points(p) >= 3));
             C<CheckBox>(p, "checkTiming").Checked = false;
-            Assert.True(C<UILineChart>(p, "LineChart").Option.Series["Line1"].YData.Count >= 3);
+            Assert.True(Points(p) >= 3);
         }
 
         [Fact]
@@ -127,7 +130,7 @@ namespace Tests
             t.Memory.Holding[0xFF] = 0;
             combo.Text = "合闸";
             Harness.Call(p, "uiSymbolButton23_Click");
-            Harness.Pump(300);
+            Assert.True(Harness.Until(() => t.Memory.Holding[0xFF] == 1));
             Assert.Equal(1, t.Memory.Holding[0xFF]);
         }
 
@@ -138,18 +141,19 @@ namespace Tests
             Harness.Terminal(m);
             var p = Harness.Page<LANTEDEX339_2>();
             Harness.Call(p, "uiSymbolButton7_Click");
-            Harness.Pump(300);
             var d = C<List<Data>>(p, "datas");
+            Assert.True(Harness.Until(() => d.Count > 0));
             Assert.Equal(new[] { "1039", "211", "1030" }, d.Select(r => r.Column5));
             Assert.Contains("电流：-1.50 A", d[0].Column8);
             Harness.Call(p, "uiSymbolButton17_Click");
-            Harness.Pump(300);
+            Assert.True(Harness.Until(() => "0001".Equals(Rows(p)[0].Cells[0].Value)));
             Assert.Equal(new object[] { "0001", "0010", "0100", "0002", "" }, new[] { Rows(p)[0].Cells[0].Value, Rows(p)[0].Cells[1].Value, Rows(p)[0].Cells[2].Value, Rows(p)[1].Cells[0].Value, Rows(p)[2].Cells[0].Value });
             Rows(p)[2].Cells[0].Value = "0003";
             Rows(p)[2].Cells[1].Value = "0010";
             Rows(p)[2].Cells[2].Value = "0102";
+            UIMessageTip.LastTip = null;
             Harness.Call(p, "uiSymbolButton16_Click");
-            Harness.Pump(300);
+            Assert.True(Harness.Until(() => UIMessageTip.LastTip == "OK: 新建成功"));
             Assert.Equal("OK: 新建成功", UIMessageTip.LastTip);
             Assert.Equal(new ushort[] { 3, 0x10, 0x102 }, m.List[2]);
             Rows(p).Clear();                                           // only the new-row line: nothing to send
@@ -164,7 +168,7 @@ namespace Tests
         {
             var p = SerialPage(new Model_LANTEDEX339_2());
             Harness.Call(p, "uiSymbolButton1_Click_1");
-            Harness.Pump(250);
+            Assert.True(Harness.Until(() => Points(p) > 0));
             Harness.Call(p, "uiSymbolButton3_Click_1");
             var o = C<UILineChart>(p, "LineChart").Option;
             Assert.Equal("电流", o.Title.Text);

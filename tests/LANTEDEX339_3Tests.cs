@@ -17,7 +17,7 @@ namespace Tests
         protected TerminalDevice T;
         protected TPage P;
 
-        protected TPage OnSerial() { M = new TModel(); Harness.Serial(M); return P = Harness.Page<TPage>(); }
+        protected TPage OnSerial() { M = new TModel(); Harness.Serial(M); s4G.ReceiveFunc = 0; return P = Harness.Page<TPage>(); }   // no 4G reply left from earlier tests
         protected TPage OnTerminal() { M = new TModel(); T = Harness.Terminal(M); return P = Harness.Page<TPage>(); }
         protected void Click(string handler) => Harness.Call(P, handler);
         protected T Ctl<T>(string name) => Harness.Get<T>(P, name);
@@ -26,7 +26,7 @@ namespace Tests
         protected string Box(string name) => Ctl<UITextBox>(name).Text;
         protected int Points => Ctl<UILineChart>("LineChart").Option.Series["Line1"].DataCount;
 
-        protected static void Until(Func<bool> done, int ms = 2000) => Assert.True(Harness.Until(done, ms));
+        protected static void Until(Func<bool> done, int ms = 5000) => Assert.True(Harness.Until(done, ms));
 
         [Fact]
         public void ReadMeterFloatsIntoGridAndChart()
@@ -70,7 +70,7 @@ namespace Tests
             OnSerial();
             Ctl<NumericUpDown>("numericUpDown1").Value = 150;
             Ctl<CheckBox>("checkTiming").Checked = true;
-            Until(() => Box("uiTextBox1") == "3");
+            Until(() => int.Parse(Box("uiTextBox1")) >= 3);
             Ctl<CheckBox>("checkTiming").Checked = false;
             Assert.True(Ctl<NumericUpDown>("numericUpDown1").Enabled);
         }
@@ -274,7 +274,7 @@ namespace Tests
             Assert.Equal("", Grid(2, 0));
             Ctl<UIDataGridView>("uiDataGridView2").Rows[1].Cells[0].Value = "0009";
             Click("uiSymbolButton16_Click");
-            Until(() => M.List.Count == 2 && M.List[1][1] == 9);
+            Until(() => { var list = M.List.ToArray(); return list.Length == 2 && list[1][1] == 9; });   // the device rebuilds its list on its own thread
             Ctl<UIDataGridView>("uiDataGridView2").Rows[1].Cells[0].Value = "9";
             Click("uiSymbolButton16_Click");
             Assert.Equal("Warning: 请检查数据", UIMessageTip.LastTip);

@@ -81,7 +81,7 @@ namespace Tests
             n1.Value = n2.Value = 200;
             Harness.Get<CheckBox>(p, "checkTiming").Checked = true;
             m.Memory.Holding[72] = 22000;
-            Harness.Pump(1000);
+            Assert.True(Harness.Until(() => Cell(p, "uiDataGridView4", 0, 1) == "220.00 V" && Points(p, "Channel 1") >= 2));
             Assert.Equal("220.00 V", Cell(p, "uiDataGridView4", 0, 1));
             Assert.True(Points(p, "Channel 1") >= 2);
             Assert.Equal(-0.15, Harness.Get<UILineChart>(p, "LineChart").Option.Series["Channel 7"].YData.Last(), 3);   // Way1 In
@@ -92,7 +92,8 @@ namespace Tests
             Assert.True(n1.Enabled);
             Assert.False(n2.Enabled);
             m.Memory.Holding[0x3E] = 21000;
-            Harness.Pump(1000);
+            int way1 = Points(p, "Channel 11");                   // a Way1 read may still be plotted after the switch
+            Assert.True(Harness.Until(() => Cell(p, "uiDataGridView3", 0, 1) == "210.00 V" && Points(p, "Channel 11") >= way1 + 2));
             Harness.Get<CheckBox>(p, "checkBox1").Checked = false;
             Assert.True(n2.Enabled);
             Assert.Equal("210.00 V", Cell(p, "uiDataGridView3", 0, 1));

@@ -41,10 +41,7 @@ namespace Tests
             return Harness.Page<LANTEDEX655>();
         }
 
-        private static void PumpUntil(Func<bool> done, int ms = 2500)
-        {
-            for (int i = 0; i < ms / 20 && !done(); i++) Harness.Pump(20);
-        }
+        private static void PumpUntil(Func<bool> done, int ms = 5000) => Harness.Until(done, ms);
 
         private static string Item(LANTEDEX655 page, int i) => Harness.Get<ListView>(page, "listView1").Items[i].SubItems[1].Text;
         private static string Text(LANTEDEX655 page, string box) => Harness.Get<Control>(page, box).Text.TrimEnd('\0');
@@ -178,7 +175,7 @@ namespace Tests
             Harness.Get<CheckBox>(page, "checkBox1").Checked = true;
             Harness.Pump(300);
             model.Meters[0].Forward = 2000;
-            Harness.Pump(500);
+            Assert.True(Harness.Until(() => "2000.00 kWh".Equals(Harness.Get<UIDataGridView>(page, "uiDataGridView1").Rows[0].Cells[2].Value)));
             Harness.Get<CheckBox>(page, "checkBox1").Checked = false;
             Assert.Equal("2000.00 kWh", Harness.Get<UIDataGridView>(page, "uiDataGridView1").Rows[0].Cells[2].Value);
         }

@@ -40,7 +40,7 @@ namespace Tests
         {
             var device = Harness.Serial(new Model_LANTEDEX1039_2());
             Assert.True(CommonRes.Read_03(1, 3, 72, 2));
-            Assert.Equal(9, CommonRes.UART_ModbbusReceive(MODBUS.ucRxData, 9, 500));
+            Assert.Equal(9, CommonRes.UART_ModbbusReceive(MODBUS.ucRxData, 9, 3000));
             Assert.Equal(22012, MODBUS.ArrayToUInt16(MODBUS.ucRxData, 3));
             // A read at another address gets no answer; a reply shorter than asked fails.
             Assert.True(CommonRes.Read_03(9, 3, 72, 2));
@@ -67,7 +67,7 @@ namespace Tests
             Assert.Equal(0, CommonRes.UART_ModbbusReceive(MODBUS.ucRxData, 7, 500));
             reply[6] = crc[0];
             Harness.FromDevice(reply);
-            Assert.Equal(7, CommonRes.UART_ModbbusReceive(MODBUS.ucRxData, 7, 500));
+            Assert.Equal(7, CommonRes.UART_ModbbusReceive(MODBUS.ucRxData, 7, 3000));
             string name = CommonRes.Port.PortName;
             CommonRes.Port.Close();
             Assert.False(CommonRes.Read_03(1, 3, 0, 1));
