@@ -8,7 +8,7 @@ namespace Sunny.UI.ClassA
     /// <summary>
     /// LANTEDEX655's TCP client link to the device at setting TcpServer (host:port), connected on the first send.
     /// Each reply is left in MODBUS.ucRxData, then its length in DLT645.RxLen, then Received gets the
-    /// Button_Name of the request it answers (Button_Name is cleared for the next one).
+    /// Button_Name of the last request sent (a late reply to an earlier request is told apart by its length).
     /// </summary>
     public static class TCP_Client
     {
@@ -58,9 +58,7 @@ namespace Sunny.UI.ClassA
                     }
                     Array.Copy(buf, MODBUS.ucRxData, n);
                     DLT645.RxLen = n;
-                    string name = Button_Name;
-                    Button_Name = "";
-                    Received?.Invoke(name);
+                    Received?.Invoke(Button_Name);
                 }
             }
             catch (Exception) { }
