@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using FCommon1;
 using Stubs.Devices;
 using Sunny.UI.ClassA;
+using Sunny.UI.Demo;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -91,27 +92,14 @@ namespace Tests
         }
 
         /// <summary>A new page of type T, shown in a window as the main window shows it; the previous one is disposed.</summary>
-        public static T Page<T>() where T : Control, new()
+        public static T Page<T>() where T : Control
         {
             if (host == null)
             {
                 host = new Form { Size = new System.Drawing.Size(1280, 860) };
                 host.Show();
             }
-            if (page != null)
-            {
-                host.Controls.Remove(page);
-                page.Dispose();
-            }
-            T p = new T();
-            if (p is Form f)
-            {
-                f.TopLevel = false;
-                f.FormBorderStyle = FormBorderStyle.None;
-            }
-            p.Dock = DockStyle.Fill;
-            host.Controls.Add(p);
-            p.Show();
+            T p = (T)FMain.Host(host, page, typeof(T));
             page = p;
             Pump(50);
             return p;

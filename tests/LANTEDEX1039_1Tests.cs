@@ -22,7 +22,6 @@ namespace Tests
             var m = new Model_LANTEDEX1039_1();
             page = Harness.Page<LANTEDEX1039_1>();
             Harness.Serial(m);
-            s4G.ReceiveFunc = 0;   // no 4G reply left from earlier tests
             return m;
         }
 

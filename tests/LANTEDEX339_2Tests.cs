@@ -16,7 +16,6 @@ namespace Tests
         static LANTEDEX339_2 SerialPage(Model_LANTEDEX339_2 m)
         {
             Harness.Serial(m);
-            s4G.ReceiveFunc = 0;   // a 4G reply left by an earlier test would refill the grid
             return Harness.Page<LANTEDEX339_2>();
         }
 

@@ -17,7 +17,7 @@ namespace Tests
         protected TerminalDevice T;
         protected TPage P;
 
-        protected TPage OnSerial() { M = new TModel(); Harness.Serial(M); s4G.ReceiveFunc = 0; return P = Harness.Page<TPage>(); }   // no 4G reply left from earlier tests
+        protected TPage OnSerial() { M = new TModel(); Harness.Serial(M); return P = Harness.Page<TPage>(); }
         protected TPage OnTerminal() { M = new TModel(); T = Harness.Terminal(M); return P = Harness.Page<TPage>(); }
         protected void Click(string handler) => Harness.Call(P, handler);
         protected T Ctl<T>(string name) => Harness.Get<T>(P, name);
