@@ -49,7 +49,7 @@ namespace Tests
             CommonRes.Port.DiscardInBuffer();
             MODBUS.Deceice = model.Memory.Address;
             GlobalData.ControlFlag_RS485 = true;
-            s4G.ReceiveFunc = 0;
+            ClearMailbox();
             return serial;
         }
 
@@ -80,15 +80,22 @@ namespace Tests
             }
             terminal?.Dispose();
             for (int i = 0; i < 100 && s4G.links.Count > 0; i++) Thread.Sleep(10);
-            s4G.IMEI = null;
+            ClearMailbox();
             terminal = new TerminalDevice("127.0.0.1", serverPort, model);
             for (int i = 0; i < 200 && s4G.links.Count == 0; i++) Thread.Sleep(10);
             // A terminal that announces itself has done so before the test begins.
-            for (int i = 0; i < 300 && model.Login() != null && s4G.IMEI == null; i++) Thread.Sleep(10);
+            for (int i = 0; i < 300 && model.Login() != null && s4G.ReceiveFunc == 0; i++) Thread.Sleep(10);
             Thread.Sleep(100);
-            s4G.ReceiveFunc = 0;
+            ClearMailbox();
             GlobalData.ControlFlag_RS485 = false;
             return terminal;
+        }
+
+        /// <summary>Drops the frames left for the page before: each test starts with an empty mailbox.</summary>
+        public static void ClearMailbox()
+        {
+            lock (s4G.sync) s4G.waiting.Clear();
+            s4G.ReceiveFunc = 0;
         }
 
         /// <summary>A new page of type T, shown in a window as the main window shows it; the previous one is disposed.</summary>

@@ -84,6 +84,21 @@ namespace Tests
         }
 
         [Fact]
+        public void RepliesAreNotLostWhileSamplesArePushed()
+        {
+            Click("uiSymbolButton12_Click");
+            Click("uiSymbolButton16_Click");
+            // The page's timer runs only while the test pumps: both replies and then a push of samples arrive first.
+            Assert.True(SpinUntil(() => s4G.waiting.Count == 2));
+            link.Send(0x2000, socket.Samples());
+            Assert.True(SpinUntil(() => s4G.waiting.Count == 3));
+            Assert.True(Harness.Until(() => Control<UITextBox>("uiTextBox15").Text == socket.FactoryPasswords[0]
+                && Control<UITextBox>("uiTextBox16").Text == "LTD-Office,12345678" && s4G.waiting.Count == 0));
+        }
+
+        private static bool SpinUntil(Func<bool> condition) => System.Threading.SpinWait.SpinUntil(condition, 3000);
+
+        [Fact]
         public void MeasurementsRefreshResetAndEnergyClear()
         {
             Click("uiSymbolButton1_Click_1");

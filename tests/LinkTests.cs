@@ -76,14 +76,20 @@ namespace Tests
             Assert.True(CommonRes.Open(name, 9600));
         }
 
+        private static byte[] FromTerminal(ushort code, byte value)
+        {
+            byte[] f = s4G.Packet("ID-1", code, new byte[] { 1, value }, 2);
+            f[0] = 0x06; f[1] = 0x01;
+            byte[] crc = MODBUS.CRC16(f, 0, f.Length - 2);
+            f[f.Length - 2] = crc[1]; f[f.Length - 1] = crc[0];
+            return f;
+        }
+
         [Fact]
         public void TerminalFramesFillTheMailboxAndBadOnesAreDropped()
         {
-            byte[] good = s4G.Packet("ID-1", 0x9002, new byte[] { 1, 0x41 }, 2);
-            good[0] = 0x06; good[1] = 0x01;
-            byte[] crc = MODBUS.CRC16(good, 0, good.Length - 2);
-            good[good.Length - 2] = crc[1]; good[good.Length - 1] = crc[0];
-            s4G.ReceiveFunc = 0;
+            byte[] good = FromTerminal(0x9002, 0x41);
+            Harness.ClearMailbox();
             byte[] bad = (byte[])good.Clone();
             bad[26] ^= 0xFF;
             Assert.False(s4G.Receive(bad, bad.Length, "x"));
@@ -97,7 +103,20 @@ namespace Tests
             Assert.Equal("ID-1", s4G.IMEI);
             Assert.Equal(2, s4G.iReceiveLen);
             Assert.Equal(0x41, s4G.ucReceiveData[1]);
+            // A frame that comes before the page took the last one waits; it is handed on once the page has.
+            Assert.True(s4G.Receive(FromTerminal(0x9003, 0x42), 30, "x"));
+            Assert.True(s4G.Receive(FromTerminal(0x9004, 0x43), 30, "x"));
+            Assert.Equal(0x9002, s4G.ReceiveFunc);
+            Assert.Equal(0x41, s4G.ucReceiveData[1]);
             s4G.ReceiveFunc = 0;
+            Assert.Equal(0x9003, s4G.ReceiveFunc);
+            Assert.Equal(0x42, s4G.ucReceiveData[1]);
+            // One that the page leaves untaken gives way to the next after PassOverMs.
+            System.Threading.Thread.Sleep(s4G.PassOverMs + 100);
+            Assert.Equal(0x9004, s4G.ReceiveFunc);
+            Assert.Equal(0x43, s4G.ucReceiveData[1]);
+            s4G.ReceiveFunc = 0;
+            Assert.Equal(0, s4G.ReceiveFunc);
             // Split and junk-prefixed input still yields whole frames.
             var pending = new List<byte> { 0x00, 0x06 };
             pending.AddRange(good);

@@ -10,7 +10,7 @@ namespace Sunny.UI.ClassA
 {
     /// <summary>
     /// Mailbox of the 4G / Wi-Fi terminals. The terminals connect to this program (one TCP listener on
-    /// setting ServerPort); each good frame leaves its ID, data and code here, the code last.
+    /// setting ServerPort); each good frame waits in turn, then leaves its ID, data and code here.
     /// Frame: head(2) total length(2) 01 01 ID(16) code(2) data length(2) data CRC(lo, hi);
     /// the head is 06 01 from a terminal and 01 06 to it.
     /// </summary>
@@ -20,11 +20,38 @@ namespace Sunny.UI.ClassA
         public static byte[] BUFF = new byte[1024];
         public static int iReceiveLen;
         public static string IMEI;
-        public static volatile ushort ReceiveFunc;
+
+        /// <summary>
+        /// Code of the frame the page is to take; the page takes it by setting this back to 0. Frames that
+        /// come in meanwhile wait in the order they came, and the next is handed on when the page looks
+        /// again after that (not while it still reads the one it took). A frame that the page leaves for
+        /// PassOverMs (it has no case for it) gives way to the next, so one such frame cannot hold up the rest.
+        /// </summary>
+        public static ushort ReceiveFunc
+        {
+            get
+            {
+                lock (sync)
+                {
+                    if (waiting.Count > 0 && (receiveFunc == 0 || shownFor.ElapsedMilliseconds > PassOverMs)) HandOn();
+                    return receiveFunc;
+                }
+            }
+            set
+            {
+                receiveFunc = value;
+                shownFor.Restart();
+            }
+        }
+
+        public const int PassOverMs = 1000;
+        private static volatile ushort receiveFunc;
+        private static readonly Stopwatch shownFor = new Stopwatch();
+        internal static readonly Queue<KeyValuePair<string, byte[]>> waiting = new Queue<KeyValuePair<string, byte[]>>();
 
         internal static readonly object sync = new object();
         internal static readonly Dictionary<string, NetworkStream> links = new Dictionary<string, NetworkStream>();
-        private static string lastEndpoint;
+        private static string lastEndpoint, lastId;
         private static TcpListener listener;
 
         /// <summary>Starts listening for terminals on the port; false when the port cannot be had.</summary>
@@ -61,6 +88,7 @@ namespace Sunny.UI.ClassA
             {
                 links[endpoint] = stream;
                 lastEndpoint = endpoint;
+                lastId = null;
             }
             var pending = new List<byte>();
             byte[] chunk = new byte[2048];
@@ -109,17 +137,29 @@ namespace Sunny.UI.ClassA
             lock (sync)
             {
                 lastEndpoint = endpoint;
+                lastId = id;
                 LANTEDEX1014_W.Seen(id, endpoint);
                 if (code == 0x1000)
                     FCommon1.CommonRes.LANTEDEX1014_WriteIMEI_IP(id, frame, len, endpoint, true);
-                IMEI = id;
-                LANTEDEX1014_W.ID = id;
-                Array.Clear(ucReceiveData, 0, ucReceiveData.Length);
-                Array.Copy(frame, 26, ucReceiveData, 0, dataLen);
-                iReceiveLen = dataLen;
-                ReceiveFunc = code;
+                byte[] data = new byte[dataLen + 2];
+                data[0] = frame[22];
+                data[1] = frame[23];
+                Array.Copy(frame, 26, data, 2, dataLen);
+                waiting.Enqueue(new KeyValuePair<string, byte[]>(id, data));
             }
             return true;
+        }
+
+        /// <summary>Leaves the next waiting frame's ID, data and code in the mailbox, the code last.</summary>
+        private static void HandOn()
+        {
+            KeyValuePair<string, byte[]> next = waiting.Dequeue();
+            IMEI = next.Key;
+            LANTEDEX1014_W.ID = next.Key;
+            Array.Clear(ucReceiveData, 0, ucReceiveData.Length);
+            Array.Copy(next.Value, 2, ucReceiveData, 0, next.Value.Length - 2);
+            iReceiveLen = next.Value.Length - 2;
+            ReceiveFunc = (ushort)((next.Value[0] << 8) | next.Value[1]);
         }
 
         /// <summary>Builds the frame of a request to the terminal with that ID.</summary>
@@ -156,7 +196,7 @@ namespace Sunny.UI.ClassA
         /// <summary>Sends a request to the terminal that spoke last.</summary>
         public static void SendData(ushort code, byte[] data, int len)
         {
-            SendTo(lastEndpoint, IMEI, code, data, len);
+            SendTo(lastEndpoint, lastId, code, data, len);
         }
     }
 
