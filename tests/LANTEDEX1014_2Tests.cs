@@ -9,6 +9,7 @@ namespace Tests
 {
     public class LANTEDEX1014_2Tests
     {
+        // The page binds to the first local address it finds (not 127.0.0.1 on these machines), as a user starts it.
         [Fact]
         public void ApModeCommandsRoundTripOverUdp()
         {
@@ -17,8 +18,6 @@ namespace Tests
             using (new UdpDevice(4002, socket))
             {
                 var page = Harness.Page<LANTEDEX1014_2>();
-                Harness.Get<UIComboBox>(page, "uiComboBox1").Text = "127.0.0.1";
-                Harness.Call(page, "UDP_Start");
                 Harness.Get<UITextBox>(page, "uiTextBox17").Text = socket.Id;
 
                 Harness.Call(page, "uiSymbolButton14_Click");
@@ -27,7 +26,8 @@ namespace Tests
                 Harness.Call(page, "uiSymbolButton4_Click");
                 Harness.Get<UITextBox>(page, "uiTextBox6").Text = "阳台";
                 Harness.Call(page, "uiSymbolButton5_Click");
-                Assert.True(Harness.Until(() => socket.Heartbeat == 120 && socket.Alias == "阳台"));
+                // The page drops a frame that comes while its timer still handles the one before: wait for it to finish.
+                Assert.True(Harness.Until(() => socket.Heartbeat == 120 && socket.Alias == "阳台" && Harness.Get<int>(page, "usRxLen") == 0));
                 Harness.Call(page, "uiSymbolButton3_Click");
                 Assert.True(Harness.Until(() => Harness.Get<UIIntegerUpDown>(page, "uiIntegerUpDown4").Value == 120));
                 Harness.Call(page, "uiSymbolButton1_Click");
@@ -43,8 +43,6 @@ namespace Tests
             using (new UdpDevice(4002, socket))
             {
                 var page = Harness.Page<LANTEDEX1014_2>();
-                Harness.Get<UIComboBox>(page, "uiComboBox1").Text = "127.0.0.1";
-                Harness.Call(page, "UDP_Start");
                 Harness.Get<UITextBox>(page, "uiTextBox17").Text = "AB";
                 Harness.Call(page, "uiSymbolButton1_Click");
                 Harness.Pump(300);

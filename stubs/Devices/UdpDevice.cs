@@ -1,4 +1,5 @@
-// Stand-in for a Wi-Fi socket in AP mode: a UDP socket on 127.0.0.1:<port> answering 01 06 frames to the sender.
+// Stand-in for a Wi-Fi socket in AP mode: a UDP socket on 127.0.0.1:<port> answering 01 06 frames to the sender,
+// whichever address of this machine it sent from.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -35,8 +36,7 @@ namespace Stubs.Devices
                         foreach (var r in TerminalFrame.Answer(model, "udp " + ep, id, code, data))
                         {
                             byte[] f = TerminalFrame.Build(0x06, 0x01, model.Id, r.Key, r.Value);
-                            if (IPAddress.IsLoopback(ep.Address)) udp.Send(f, f.Length, ep);
-                            else Console.WriteLine("udp: not sent, sender " + ep + " is not on 127.0.0.1");
+                            udp.Send(f, f.Length, ep);
                         }
                 }
             }
