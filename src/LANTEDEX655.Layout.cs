@@ -71,7 +71,7 @@ namespace Sunny.UI.Demo
         }
 
         // UDP client link: bound to the local address chosen in uiComboBox1; the device is at setting TcpServer.
-        // Replies land as TCP_Client's do: MODBUS.ucRxData, then DLT645.RxLen.
+        // Replies land as TCP_Client's do: MODBUS.ucRxData, then DLT645.RxLen, then TCP_Received.
         private void UDP_Start()
         {
             UDPsend?.Close();
@@ -97,6 +97,7 @@ namespace Sunny.UI.Demo
                         n = Math.Min(n + b.Length, MODBUS.ucRxData.Length);
                     } while (udp.Client.Poll(50000, SelectMode.SelectRead));   // a reply ends after 50 ms of silence
                     DLT645.RxLen = n;
+                    TCP_Received(TCP_Client.Button_Name);
                 }
             }
             catch (Exception) { }
@@ -108,7 +109,7 @@ namespace Sunny.UI.Demo
             UDPsend.Send(data, data.Length, hp[0], int.Parse(hp[1]));
         }
 
-        // Replies over TCP to the buttons that set TCP_Client.Button_Name, shown as the RS485 branches show them.
+        // Replies over TCP or UDP to the buttons that set TCP_Client.Button_Name, shown as the RS485 branches show them.
         private void TCP_Received(string name)
         {
             if (IsDisposed || !IsHandleCreated) return;
@@ -168,7 +169,7 @@ namespace Sunny.UI.Demo
                 WriteUiDataGridView1(i, 3, HISTORY.DATA[HISTORY.Count, i + 24].ToString("0.000") + " kW");
             }
             HISTORY.Count = (HISTORY.Count + 1) % HISTORY.DATA.GetLength(0);
-            uiScrollingText2.Text = "当前数据来源是TCP";
+            uiScrollingText2.Text = GlobalData.ControlWay == (int)GlobalData.Type.UDP_Client ? "当前数据来源是UDP" : "当前数据来源是TCP";
         }
 
         // A label before each control, one row every 32 px.

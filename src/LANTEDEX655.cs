@@ -339,7 +339,9 @@ namespace Sunny.UI.Demo
 
 
                 case (int)GlobalData.Type.UDP_Client:
-
+                    TCP_Client.Button_Name = uiSymbolButton9.Text;
+                    DATA = MODBUS.Read_03(MODBUS.Deceice, 3, 256, 98);
+                    UDP_Send(DATA);
                     break;
             }
 

@@ -168,6 +168,20 @@ namespace Tests
         }
 
         [Fact]
+        public void ChannelReadOverUdp()
+        {
+            Harness.Serial(new Model_LANTEDEX655());
+            GlobalData.ControlWay = 2;
+            var page = Harness.Page<LANTEDEX655>();
+            Harness.Call(page, "uiSymbolButton9_Click");
+            var grid = Harness.Get<UIDataGridView>(page, "uiDataGridView1");
+            PumpUntil(() => grid.Rows[0].Cells[1].Value as string != "");
+            AssertChannels(grid);
+            Assert.Equal("当前数据来源是UDP", Harness.Get<Control>(page, "uiScrollingText2").Text);
+            GlobalData.ControlWay = 0;
+        }
+
+        [Fact]
         public void TimedReadFollowsTheDevice()
         {
             var page = Serial(out var model);
