@@ -774,6 +774,7 @@ namespace Sunny.UI.Demo
                         data.Column8 = str;
                         datas.Add(data);
                     }
+                    uiDataGridView3.DataSource = new System.Collections.Generic.List<Data>(datas);
                     break;
                 case (int)(MODBUS.CMD.RdReg_Multiple):
                     I = 0;

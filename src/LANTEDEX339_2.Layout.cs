@@ -7,6 +7,8 @@ namespace Sunny.UI.Demo
     {
         /// <summary>Decodes the sample HJ 212 frame (uiButton1_Click).</summary>
         private UIButton uiButton1;
+        /// <summary>Record table (0x1008) bound to datas.</summary>
+        private UIDataGridView uiDataGridView3;
 
         private void InitializeComponent()
         {
@@ -220,6 +222,7 @@ namespace Sunny.UI.Demo
             dataGridViewTextBoxColumn1 = new DataGridViewTextBoxColumn();
             Column8 = new DataGridViewTextBoxColumn();
             dataGridViewTextBoxColumn2 = new DataGridViewTextBoxColumn();
+            uiDataGridView3 = new UIDataGridView();
             uiSymbolButton47 = new UISymbolButton();
             uiSymbolButton48 = new UISymbolButton();
             uiGroupBox18 = new UIGroupBox();
@@ -239,6 +242,7 @@ namespace Sunny.UI.Demo
             ((System.ComponentModel.ISupportInitialize)uiDataGridView2).BeginInit();
             ((System.ComponentModel.ISupportInitialize)numericUpDown1).BeginInit();
             ((System.ComponentModel.ISupportInitialize)uiDataGridView1).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)uiDataGridView3).BeginInit();
             SuspendLayout();
             // uiTabControl1
             uiTabControl1.Controls.AddRange(new Control[] { tabPage1, tabPage3, tabPage9, tabPage4, tabPage20 });
@@ -254,7 +258,7 @@ namespace Sunny.UI.Demo
             tabPage3.Name = "tabPage3";
             tabPage3.Text = "设备信息";
             // tabPage9
-            tabPage9.Controls.AddRange(new Control[] { uiRadioButtonGroup1 });
+            tabPage9.Controls.AddRange(new Control[] { uiRadioButtonGroup1, uiDataGridView3 });
             tabPage9.Name = "tabPage9";
             tabPage9.Text = "4G";
             // tabPage4
@@ -564,6 +568,22 @@ namespace Sunny.UI.Demo
             uiRadioButtonGroup1.Name = "uiRadioButtonGroup1";
             uiRadioButtonGroup1.Size = new Size(560, 200);
             uiRadioButtonGroup1.Text = "器表 (4G)";
+            // uiDataGridView3: record table of the sub-meters (4G)
+            uiDataGridView3.AllowUserToAddRows = false;
+            uiDataGridView3.AutoGenerateColumns = false;
+            uiDataGridView3.AddColumn("编号", "Column1", 30, DataGridViewContentAlignment.MiddleCenter, true);
+            uiDataGridView3.AddColumn("IMEI", "Column2", 60, DataGridViewContentAlignment.MiddleCenter, true);
+            uiDataGridView3.AddColumn("地址", "Column3", 30, DataGridViewContentAlignment.MiddleCenter, true);
+            uiDataGridView3.AddColumn("状态", "Column4", 30, DataGridViewContentAlignment.MiddleCenter, true);
+            uiDataGridView3.AddColumn("型号", "Column5", 30, DataGridViewContentAlignment.MiddleCenter, true);
+            uiDataGridView3.AddColumn("首地址", "Column6", 40, DataGridViewContentAlignment.MiddleCenter, true);
+            uiDataGridView3.AddColumn("长度", "Column7", 30, DataGridViewContentAlignment.MiddleCenter, true);
+            uiDataGridView3.AddColumn("数据", "Column8", 300, DataGridViewContentAlignment.MiddleLeft, true);
+            uiDataGridView3.Location = new Point(10, 220);
+            uiDataGridView3.Name = "uiDataGridView3";
+            uiDataGridView3.ReadOnly = true;
+            uiDataGridView3.RowHeadersVisible = false;
+            uiDataGridView3.Size = new Size(920, 300);
             // uiSymbolButton7
             uiSymbolButton7.Location = new Point(20, 40);
             uiSymbolButton7.Name = "uiSymbolButton7";
@@ -1350,6 +1370,7 @@ namespace Sunny.UI.Demo
             ((System.ComponentModel.ISupportInitialize)uiDataGridView2).EndInit();
             ((System.ComponentModel.ISupportInitialize)numericUpDown1).EndInit();
             ((System.ComponentModel.ISupportInitialize)uiDataGridView1).EndInit();
+            ((System.ComponentModel.ISupportInitialize)uiDataGridView3).EndInit();
             ResumeLayout(false);
         }
     }

@@ -618,6 +618,7 @@ namespace Sunny.UI.Demo
                         datas.Add(d);
                        
                     }
+                    uiDataGridView1.DataSource = new System.Collections.Generic.List<Data>(datas);
                     break;
                 case 0x1007:
                     if (ClassA.s4G.ucReceiveData[0] == 1)

@@ -7,6 +7,10 @@ namespace Sunny.UI.Demo
 {
     public partial class LANTEDEX339_3
     {
+        /// <summary>Record table (0x1008) bound to datas, on its own tab.</summary>
+        private TabPage tabPage2;
+        private UIDataGridView uiDataGridView1;
+
         private void InitializeComponent()
         {
             components = new System.ComponentModel.Container();
@@ -30,6 +34,8 @@ namespace Sunny.UI.Demo
             tabPage3 = new TabPage();
             tabPage9 = new TabPage();
             tabPage4 = new TabPage();
+            tabPage2 = new TabPage();
+            uiDataGridView1 = new UIDataGridView();
             uiDataGridView2 = new UIDataGridView();
             Column1 = new DataGridViewTextBoxColumn();
             Column6 = new DataGridViewTextBoxColumn();
@@ -144,6 +150,7 @@ namespace Sunny.UI.Demo
             uiToolTip1 = new UIToolTip(components);
             uiToolTip2 = new UIToolTip(components);
             ((System.ComponentModel.ISupportInitialize)uiDataGridView2).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)uiDataGridView1).BeginInit();
             ((System.ComponentModel.ISupportInitialize)numericUpDown1).BeginInit();
             SuspendLayout();
             uiTabControl1.Dock = DockStyle.Fill;
@@ -156,6 +163,7 @@ namespace Sunny.UI.Demo
             uiTabControl1.Controls.Add(tabPage3);
             uiTabControl1.Controls.Add(tabPage9);
             uiTabControl1.Controls.Add(tabPage4);
+            uiTabControl1.Controls.Add(tabPage2);
             tabPage1.Name = "tabPage1";
             tabPage1.Text = "实时数据";
             tabPage1.Controls.Add(uiDataGridView2);
@@ -194,6 +202,24 @@ namespace Sunny.UI.Demo
             tabPage4.Name = "tabPage4";
             tabPage4.Text = "预留参数";
             tabPage4.Controls.Add(uiGroupBox7);
+            tabPage2.Name = "tabPage2";
+            tabPage2.Text = "器表";
+            tabPage2.Controls.Add(uiDataGridView1);
+            uiDataGridView1.AllowUserToAddRows = false;
+            uiDataGridView1.AutoGenerateColumns = false;
+            uiDataGridView1.AddColumn("编号", "Column1", 30, DataGridViewContentAlignment.MiddleCenter, true);
+            uiDataGridView1.AddColumn("IMEI", "Column2", 60, DataGridViewContentAlignment.MiddleCenter, true);
+            uiDataGridView1.AddColumn("地址", "Column3", 30, DataGridViewContentAlignment.MiddleCenter, true);
+            uiDataGridView1.AddColumn("状态", "Column4", 30, DataGridViewContentAlignment.MiddleCenter, true);
+            uiDataGridView1.AddColumn("型号", "Column5", 30, DataGridViewContentAlignment.MiddleCenter, true);
+            uiDataGridView1.AddColumn("首地址", "Column6", 40, DataGridViewContentAlignment.MiddleCenter, true);
+            uiDataGridView1.AddColumn("长度", "Column7", 30, DataGridViewContentAlignment.MiddleCenter, true);
+            uiDataGridView1.AddColumn("数据", "Column8", 300, DataGridViewContentAlignment.MiddleLeft, true);
+            uiDataGridView1.Location = new Point(10, 10);
+            uiDataGridView1.Name = "uiDataGridView1";
+            uiDataGridView1.ReadOnly = true;
+            uiDataGridView1.RowHeadersVisible = false;
+            uiDataGridView1.Size = new Size(970, 530);
             uiDataGridView2.AllowUserToAddRows = false;
             uiDataGridView2.RowHeadersWidth = 30;
             uiDataGridView2.Columns.AddRange(new DataGridViewColumn[] { Column1, Column6, Column2, Column3, Column4, Column5 });
@@ -723,6 +749,7 @@ namespace Sunny.UI.Demo
             Name = "LANTEDEX339_3";
             Text = "LANTEDEX339_3";
             ((System.ComponentModel.ISupportInitialize)uiDataGridView2).EndInit();
+            ((System.ComponentModel.ISupportInitialize)uiDataGridView1).EndInit();
             ((System.ComponentModel.ISupportInitialize)numericUpDown1).EndInit();
             ResumeLayout(false);
         }

@@ -459,6 +459,7 @@ namespace Sunny.UI.Demo
 
 					}
 
+					uiDataGridView1.DataSource = new System.Collections.Generic.List<Data>(datas);
 					break;
 				case 0x1007:     //MODBUS RTU DTU IMEI读取
 					j = 0;

@@ -140,10 +140,10 @@ namespace Tests
             Harness.Terminal(m);
             var p = Harness.Page<LANTEDEX339_2>();
             Harness.Call(p, "uiSymbolButton7_Click");
-            var d = C<List<Data>>(p, "datas");
+            var d = Rows(p, "uiDataGridView3");
             Assert.True(Harness.Until(() => d.Count > 0));
-            Assert.Equal(new[] { "1039", "211", "1030" }, d.Select(r => r.Column5));
-            Assert.Contains("电流：-1.50 A", d[0].Column8);
+            Assert.Equal(new object[] { "1039", "211", "1030" }, d.Cast<DataGridViewRow>().Select(r => r.Cells[4].Value));
+            Assert.Contains("电流：-1.50 A", (string)d[0].Cells[7].Value);
             Harness.Call(p, "uiSymbolButton17_Click");
             Assert.True(Harness.Until(() => "0001".Equals(Rows(p)[0].Cells[0].Value)));
             Assert.Equal(new object[] { "0001", "0010", "0100", "0002", "" }, new[] { Rows(p)[0].Cells[0].Value, Rows(p)[0].Cells[1].Value, Rows(p)[0].Cells[2].Value, Rows(p)[1].Cells[0].Value, Rows(p)[2].Cells[0].Value });

@@ -263,11 +263,11 @@ namespace Tests
         {
             OnTerminal();
             Click("uiSymbolButton7_Click");
-            var datas = Harness.Get<List<Data>>(P, "datas");
-            Until(() => datas.Count == 2);
-            Assert.Equal("1039", datas[0].Column5);
-            Assert.Contains("电压：220.12 V", datas[0].Column8);
-            Assert.Contains("合闸", datas[1].Column8);
+            var records = Ctl<UIDataGridView>("uiDataGridView1").Rows;
+            Until(() => records.Count == 2);
+            Assert.Equal("1039", records[0].Cells[4].Value);
+            Assert.Contains("电压：220.12 V", (string)records[0].Cells[7].Value);
+            Assert.Contains("合闸", (string)records[1].Cells[7].Value);
             Click("uiSymbolButton17_Click");
             Until(() => Grid(0, 1) == "1039");
             Assert.Equal("0048", Grid(0, 2));
