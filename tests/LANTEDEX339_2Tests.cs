@@ -261,6 +261,15 @@ namespace Tests
         }
 
         [Fact]
+        public void Hj212DecodeButtonAfterAReply()
+        {
+            var p = SerialPage(new Model_LANTEDEX339_2());
+            Hj(p, "uiSymbolButton36_Click");                          // 1061: 9011, 1061, 9012; the timer keeps the last
+            Harness.Call(p, "uiButton1_Click");
+            Assert.Equal(new[] { "CN=9012", "MN=" + C<UITextBox>(p, "uiTextBox8").Text, "CP=" }, C<TextBox>(p, "textBox1").Lines.SkipWhile(l => !l.StartsWith("CN=")).Take(3));
+        }
+
+        [Fact]
         public void Hj212CrcLengthAndDecodeRules()
         {
             const string data = "QN=1;ST=80;CN=2011;PW=1;MN=2;Flag=4;CP=&&DataTime=20240101000000;e01-Rtd=1.5,e01-Flag=N&&";

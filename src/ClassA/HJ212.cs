@@ -16,7 +16,13 @@ namespace Sunny.UI.ClassA
         public static bool bReceiveFlag;
         public static string sCN = "";
         public static Dictionary<string, string> DATA_HEAD = new Dictionary<string, string>();
-        public static Dictionary<string, string> CP = new Dictionary<string, string>();
+        public static Fields CP = new Fields();
+
+        /// <summary>CP fields by name; a field that the frame lacks reads as empty.</summary>
+        public class Fields : Dictionary<string, string>
+        {
+            public new string this[string key] { get => TryGetValue(key, out string v) ? v : ""; set => base[key] = value; }
+        }
 
         /// <summary>
         /// Builds the frame and sends it over RS-485 as the page's HJ212SendData does (nothing is
@@ -78,7 +84,7 @@ namespace Sunny.UI.ClassA
 
         /// <summary>
         /// Fills DATA_HEAD (QN, ST, CN, PW, MN, Flag; empty when absent) and CP (every key=value
-        /// of the CP segment, split at ';' and ','). False when the frame has no "##" or CP=&amp;&amp;..&amp;&amp;.
+        /// of the CP segment, split at ';' and ','; empty when absent). False when the frame has no "##" or CP=&amp;&amp;..&amp;&amp;.
         /// </summary>
         public static bool DecodeData(string frame)
         {
