@@ -152,18 +152,16 @@ namespace Tests
             var m = new Model_LANTEDEX1064();
             Harness.Terminal(m);
             var p = Harness.Page<LANTEDEX1064>();
-            Harness.Call(p, "uiSymbolButton17_Click");
-            Assert.True(Harness.Until(() => s4G.ReceiveFunc == 0x1007));
-            Assert.Equal(0x1007, s4G.ReceiveFunc);
-            Assert.Equal(new byte[] { 1, 0x00, 0x01, 0x00, 0x03, 0x00, 0x48 }, s4G.ucReceiveData.Take(7));
-
             var grid = Harness.Get<UIDataGridView>(p, "uiDataGridView2");
-            grid.Rows.Clear();
-            grid.Rows.Add("0002", "0003", "0100");
+            Harness.Call(p, "uiSymbolButton17_Click");
+            Assert.True(Harness.Until(() => (string)grid.Rows[0].Cells[0].Value == "0001"));   // the meter rows give way to the list
+            Assert.Equal(new[] { "0001", "0003", "0048" }, grid.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => (string)c.Value));
+            Assert.Equal(2, grid.Rows.Count);   // the entry and the grid's new row
+
+            grid.Rows[0].Cells[2].Value = "0100";
             Harness.Call(p, "uiSymbolButton16_Click");
-            Assert.True(Harness.Until(() => { var list = m.List.ToArray(); return list.Length > 0 && list[0][1] == 2; }));   // rebuilt on the device's thread
-            Assert.Equal(new byte[] { 0x00, 0x02, 0x00, 0x03, 0x01, 0x00 }, Assert.Single(m.List.ToArray()));
-            s4G.ReceiveFunc = 0;   // this page never takes the list reply: left in the mailbox it would rebuild the next page's grid
+            Assert.True(Harness.Until(() => { var list = m.List.ToArray(); return list.Length > 0 && list[0][4] == 1; }));   // rebuilt on the device's thread
+            Assert.Equal(new byte[] { 0x00, 0x01, 0x00, 0x03, 0x01, 0x00 }, Assert.Single(m.List.ToArray()));
         }
     }
 }

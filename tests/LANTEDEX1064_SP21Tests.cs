@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
 using Stubs.Devices;
 using Sunny.UI;
 using Sunny.UI.Demo;
@@ -152,6 +154,18 @@ namespace Tests
             Harness.Call(p, "uiSymbolButton3_Click_1");
             Assert.Equal("电流", chart.Option.Title.Text);
             Assert.Equal(10, chart.Option.Series.Count);
+        }
+
+        [Fact]
+        public void DynamicListQueryShowsTheList()
+        {
+            Harness.Terminal(new Board());
+            var p = Harness.Page<LANTEDEX1064_SP21>();
+            var grid = Harness.Get<UIDataGridView>(p, "uiDataGridView2");
+            Harness.Call(p, "uiSymbolButton17_Click");
+            Assert.True(Harness.Until(() => (string)grid.Rows[0].Cells[0].Value == "0001"));   // the meter rows give way to the list
+            Assert.Equal(new[] { "0001", "0003", "0048" }, grid.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => (string)c.Value));
+            Assert.Equal(2, grid.Rows.Count);   // the entry and the grid's new row
         }
 
         [Fact]
