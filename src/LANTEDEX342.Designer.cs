@@ -187,6 +187,7 @@ namespace Sunny.UI.Demo
             this.uiSymbolButton18.Symbol = 61484;
             this.uiSymbolButton18.TabIndex = 206;
             this.uiSymbolButton18.Text = "Remarks ";
+            this.uiSymbolButton18.Click += new System.EventHandler(this.uiSymbolButton9_Click);
             // 
             // uiDataGridView1
             // 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -142,19 +143,21 @@ namespace Tests
         }
 
         [Fact]
-        public void RemarksShowsTheFileBesideTheProgram()
+        public void RemarksOfBothWaysShowTheFileBesideTheProgram()
         {
             var p = Start(out _);
             string dir = Path.Combine(Path.GetTempPath(), "dc342-" + Guid.NewGuid().ToString("N")), old = Environment.CurrentDirectory;
             var oldAnswer = UIPage.AskAnswer;
-            string shown = null;
+            var shown = new List<string>();
             Directory.CreateDirectory(dir);
             File.WriteAllText(Path.Combine(dir, "Remarks.txt"), "line one\nline two\n");
             try
             {
                 Environment.CurrentDirectory = dir;
-                UIPage.AskAnswer = s => { shown = s; return true; };
+                UIPage.AskAnswer = s => { shown.Add(s); return true; };
                 Harness.Call(p, "uiSymbolButton9_Click");
+                Harness.Get<UITabControl>(p, "uiTabControl4").SelectedTab = Harness.Get<TabPage>(p, "tabPage7");
+                Harness.Get<UISymbolButton>(p, "uiSymbolButton18").PerformClick();   // Way2's Remarks
             }
             finally
             {
@@ -162,7 +165,7 @@ namespace Tests
                 UIPage.AskAnswer = oldAnswer;
                 Directory.Delete(dir, true);
             }
-            Assert.Equal("line one\r\nline two\r\n", shown);
+            Assert.Equal(new[] { "line one\r\nline two\r\n", "line one\r\nline two\r\n" }, shown);
         }
 
         [Fact]
