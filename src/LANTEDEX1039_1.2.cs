@@ -698,6 +698,7 @@ namespace Sunny.UI.Demo
             // The register count rounds up: 5 bytes need 3 registers.
             re = (ushort)(tep.Length / 2 + (tep.Length % 2 == 0 ? 0 : 1));
             Array.Copy(tep, 0, MODBUS.ucTxData, 0, tep.Length);
+            MODBUS.ucTxData[tep.Length] = 0;
             if (GlobalData.ControlFlag_RS485 != true)
             {
                 // Empty text sends sub-command 0x03. Otherwise 0x02 and 0x01 go first, then the

@@ -18,6 +18,7 @@ namespace Sunny.UI.Demo
 
             // 数组复制
             Array.Copy(BUFF, 0, MODBUS.ucTxData, 0, BUFF.Length);
+            MODBUS.ucTxData[BUFF.Length] = 0;
 
             // 发送数据
             bool AckStatus;
@@ -68,6 +69,7 @@ namespace Sunny.UI.Demo
 
             // 数组复制
             Array.Copy(BUFF, 0, MODBUS.ucTxData, 0, BUFF.Length);
+            MODBUS.ucTxData[BUFF.Length] = 0;
 
             // 发送数据
             bool AckStatus;
@@ -109,6 +111,7 @@ namespace Sunny.UI.Demo
 
             // 数组复制
             Array.Copy(BUFF, 0, MODBUS.ucTxData, 0, BUFF.Length);
+            MODBUS.ucTxData[BUFF.Length] = 0;
 
             // 发送数据
             bool AckStatus;
@@ -150,6 +153,7 @@ namespace Sunny.UI.Demo
 
             // 数组复制
             Array.Copy(BUFF, 0, MODBUS.ucTxData, 0, BUFF.Length);
+            MODBUS.ucTxData[BUFF.Length] = 0;
 
             // 发送数据
             bool AckStatus;

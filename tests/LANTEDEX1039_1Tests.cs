@@ -281,6 +281,21 @@ namespace Tests
         }
 
         [Fact]
+        public void Texts_OddLength_Serial_LastRegisterPadsWithZero()
+        {
+            var m = Serial();
+            foreach (var (box, button, reg) in new[] { ("uiTextBox6", "uiSymbolButton2_Click", 1000), ("uiTextBox1", "uiSymbolButton3_Click", 1025),
+                ("uiTextBox2", "uiSymbolButton4_Click", 1050), ("uiTextBox3", "uiSymbolButton5_Click", 1075), ("uiTextBox4", "uiSymbolButton6_Click", 1100) })
+            {
+                Get<UITextBox>(box).Text = "mqtt.test.cn:18830";
+                Call(button);
+                Get<UITextBox>(box).Text = "mqtt.test.cn:8883";   // 17 bytes after 18: nothing of the longer text may stay
+                Call(button);
+                Assert.Equal("mqtt.test.cn:8883", m.Memory.GetText(reg, 25));
+            }
+        }
+
+        [Fact]
         public void Texts_WriteThenReadAll_4G()
         {
             var m = Terminal();
