@@ -475,7 +475,7 @@ namespace Sunny.UI.Demo
                                 str = MODBUS.HexToString(MODBUS.ucRxData, 1, s4G.iReceiveLen);
                                 len = str.IndexOf(';');
 
-                                charIndex = charIndex + len + 2;
+                                charIndex = charIndex + MODBUS.StringToByte(str.Substring(0, len)).Length + 2;
                                 switch (MODBUS.ucRxData[0])
                                 {
                                     case 0x01: uiTextBox6.Text = str.Substring(0, len); break;

@@ -299,16 +299,19 @@ namespace Tests
         public void Texts_WriteThenReadAll_4G()
         {
             var m = Terminal();
-            Get<UITextBox>("uiTextBox4").Text = "user01";
+            Get<UITextBox>("uiTextBox2").Text = "主站:1883";      // GBK: a Chinese character is two bytes
+            Call("uiSymbolButton4_Click");
+            Harness.Until(() => m.Memory.GetText(1050, 25) == "主站:1883");
+            Get<UITextBox>("uiTextBox4").Text = "备用服务器:900";
             Call("uiSymbolButton6_Click");
-            Harness.Until(() => m.Memory.GetText(1100, 25) == "user01");
+            Harness.Until(() => m.Memory.GetText(1100, 25) == "备用服务器:900");
             Get<UITextBox>("uiTextBox1").Text = "";
             Call("uiSymbolButton3_Click");                       // empty text clears setting 2
             Harness.Until(() => m.Memory.GetText(1025, 25) == "");
             Get<UITextBox>("uiTextBox4").Text = "";
             Call("uiSymbolButton14_Click");
             Harness.Until(() => Get<UITextBox>("uiTextBox4").Text != "");
-            Assert.Equal(new[] { "example.com:5000", "", "", "", "user01" },
+            Assert.Equal(new[] { "example.com:5000", "", "主站:1883", "", "备用服务器:900" },
                 new[] { "uiTextBox6", "uiTextBox1", "uiTextBox2", "uiTextBox3", "uiTextBox4" }.Select(n => Get<UITextBox>(n).Text));
         }
 
