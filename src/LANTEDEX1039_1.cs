@@ -544,6 +544,7 @@ namespace Sunny.UI.Demo
                     break;
                 case 0xa000:    //召唤响应
                     s4G.ReceiveFunc = 0;
+                    ShowUiDataGridView4();
                     len2 = 0;
                     for (i = 0; i < 16; i++)
                     {

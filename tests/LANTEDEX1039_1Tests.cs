@@ -63,6 +63,21 @@ namespace Tests
         }
 
         [Fact]
+        public void Poll_4G_DropsTheRowOfADeviceGoneFromTheList()
+        {
+            var m = Terminal();
+            Call("uiSymbolButton1_Click_1");
+            Assert.True(Harness.Until(() => Cell("uiDataGridView4", 2, 3) == "掉线"));
+            m.List.RemoveAt(1);                                  // device 3 is cut from the list
+            var pages = Get<UIPagination>("uiPagination1");
+            int listed = pages.TotalCount;
+            Call("uiSymbolButton1_Click_1");
+            Assert.True(Harness.Until(() => pages.TotalCount > listed));
+            Assert.Equal("", Cell("uiDataGridView4", 2, 3));
+            Assert.Equal(listed + 2, pages.TotalCount);          // the terminal and device 2 only
+        }
+
+        [Fact]
         public void TimedPolling_PollsUntilUnticked()
         {
             Serial();
