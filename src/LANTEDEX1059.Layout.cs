@@ -79,18 +79,15 @@ namespace Sunny.UI.Demo
         /// <summary>
         /// 读取实时数据. Serial: the meter block at 0x48 as the sibling pages read it (U, I, P, E, Pf, F; 7 registers)
         /// and the currents of channels 1-24 after it (0x4F-0x66, 0.01 A) in one read of 31 registers; the values go to
-        /// CacheData, uiDataGridView2, HISTORY (channels) and the chart. 4G: the data request only.
+        /// CacheData, uiDataGridView2, HISTORY (channels) and the chart. Serial only, as the page's other reads: nothing is sent
+        /// when RS485 is false.
         /// </summary>
         private void uiSymbolButton1_Click_1(object sender, EventArgs e)
         {
+            if (!GlobalData.ControlFlag_RS485)
+                return;
             TxCount++;
             uiTextBox1.Text = TxCount.ToString();
-            if (!GlobalData.ControlFlag_RS485)
-            {
-                byte[] data = new byte[2];
-                s4G.SendData(0x2000, data, 1);   //召唤
-                return;
-            }
             ShowUiDataGridView2();
             if (!CommonRes.Read_03(MODBUS.Deceice, 3, 0x48, 31))
                 return;

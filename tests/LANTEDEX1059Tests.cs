@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Stubs.Devices;
@@ -51,6 +52,32 @@ namespace Tests
             Assert.Equal(2, Points("24通道"));
             Call("uiSymbolButton5_Click");
             Assert.Equal(new[] { 3456.78, 3456.78 }, Get<UILineChart>("LineChart").Option.Series["Line1"].YData.Select(v => Math.Round(v, 2)));
+        }
+
+        // The terminal, keeping the codes it answers (the frames it was sent, and its own report on connecting).
+        class Heard : Model_LANTEDEX1059
+        {
+            public List<ushort> Codes = new List<ushort>();
+
+            public override IEnumerable<KeyValuePair<ushort, byte[]>> AnswerTerminal(ushort code, byte[] data)
+            {
+                Codes.Add(code);
+                return base.AnswerTerminal(code, data);
+            }
+        }
+
+        [Fact]
+        public void LiveRead_4G_SendsNothing()
+        {
+            page = Harness.Page<LANTEDEX1059>();
+            var m = new Heard();
+            Harness.Terminal(m);
+            Call("uiSymbolButton1_Click_1");
+            Call("uiSymbolButton7_Click");                       // the record table request, answered, follows on the same link
+            Assert.True(Harness.Until(() => s4G.ReceiveFunc == 0x1008));
+            Assert.DoesNotContain((ushort)0x2000, m.Codes.ToArray());
+            Assert.Equal("0", Get<UITextBox>("uiTextBox1").Text);
+            s4G.ReceiveFunc = 0;
         }
 
         [Fact]
