@@ -63,6 +63,21 @@ namespace Tests
         }
 
         [Fact]
+        public void Poll_4G_DropsTheRowOfADeviceGoneFromTheList()
+        {
+            var m = Terminal();
+            Call("uiSymbolButton1_Click_1");
+            Assert.True(Harness.Until(() => Cell("uiDataGridView4", 2, 3) == "掉线"));
+            m.List.RemoveAt(1);                                  // device 3 is cut from the list
+            var pages = Get<UIPagination>("uiPagination1");
+            int listed = pages.TotalCount;
+            Call("uiSymbolButton1_Click_1");
+            Assert.True(Harness.Until(() => pages.TotalCount > listed));
+            Assert.Equal("", Cell("uiDataGridView4", 2, 3));
+            Assert.Equal(listed + 2, pages.TotalCount);          // the terminal and device 2 only
+        }
+
+        [Fact]
         public void TimedPolling_PollsUntilUnticked()
         {
             Serial();
@@ -281,19 +296,37 @@ namespace Tests
         }
 
         [Fact]
+        public void Texts_OddLength_Serial_LastRegisterPadsWithZero()
+        {
+            var m = Serial();
+            foreach (var (box, button, reg) in new[] { ("uiTextBox6", "uiSymbolButton2_Click", 1000), ("uiTextBox1", "uiSymbolButton3_Click", 1025),
+                ("uiTextBox2", "uiSymbolButton4_Click", 1050), ("uiTextBox3", "uiSymbolButton5_Click", 1075), ("uiTextBox4", "uiSymbolButton6_Click", 1100) })
+            {
+                Get<UITextBox>(box).Text = "mqtt.test.cn:18830";
+                Call(button);
+                Get<UITextBox>(box).Text = "mqtt.test.cn:8883";   // 17 bytes after 18: nothing of the longer text may stay
+                Call(button);
+                Assert.Equal("mqtt.test.cn:8883", m.Memory.GetText(reg, 25));
+            }
+        }
+
+        [Fact]
         public void Texts_WriteThenReadAll_4G()
         {
             var m = Terminal();
-            Get<UITextBox>("uiTextBox4").Text = "user01";
+            Get<UITextBox>("uiTextBox2").Text = "主站:1883";      // GBK: a Chinese character is two bytes
+            Call("uiSymbolButton4_Click");
+            Harness.Until(() => m.Memory.GetText(1050, 25) == "主站:1883");
+            Get<UITextBox>("uiTextBox4").Text = "备用服务器:900";
             Call("uiSymbolButton6_Click");
-            Harness.Until(() => m.Memory.GetText(1100, 25) == "user01");
+            Harness.Until(() => m.Memory.GetText(1100, 25) == "备用服务器:900");
             Get<UITextBox>("uiTextBox1").Text = "";
             Call("uiSymbolButton3_Click");                       // empty text clears setting 2
             Harness.Until(() => m.Memory.GetText(1025, 25) == "");
             Get<UITextBox>("uiTextBox4").Text = "";
             Call("uiSymbolButton14_Click");
             Harness.Until(() => Get<UITextBox>("uiTextBox4").Text != "");
-            Assert.Equal(new[] { "example.com:5000", "", "", "", "user01" },
+            Assert.Equal(new[] { "example.com:5000", "", "主站:1883", "", "备用服务器:900" },
                 new[] { "uiTextBox6", "uiTextBox1", "uiTextBox2", "uiTextBox3", "uiTextBox4" }.Select(n => Get<UITextBox>(n).Text));
         }
 
