@@ -116,5 +116,11 @@ namespace Tests
             Assert.True(Harness.Until(() => DeviceNode() == null));
             Assert.Null(LANTEDEX1014_W.ID);
         }
+
+        [Fact]
+        public void ConfigTabCaptionsKeepTheirOwnColour()
+        {
+            Assert.NotEqual(Control<TabPage>("tabPage2").ForeColor, Control<UISymbolButton>("uiSymbolButton17").ForeColor);
+        }
     }
 }

@@ -1,4 +1,5 @@
 // Stand-in for the SunnyUI control library: the line chart, its option, axes and series, drawn with plain GDI+ lines.
+// As SunnyUI's, the chart draws in its own ForeColor, not its parent's, unless the layout sets it.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -79,7 +80,7 @@ namespace Sunny.UI
 
     public class UILineChart : Control
     {
-        public UILineChart() { DoubleBuffered = true; }
+        public UILineChart() { DoubleBuffered = true; ForeColor = SystemColors.ControlText; }
 
         public UILineOption Option { get; private set; } = new UILineOption();
         public UIStyle Style { get; set; }

@@ -1,4 +1,5 @@
 // Stand-in for the SunnyUI control library: buttons, labels, text boxes, panels, up-downs and small controls.
+// As SunnyUI's, the controls draw in their own ForeColor, not their parent's, unless the layout sets theirs.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -8,6 +9,8 @@ namespace Sunny.UI
 {
     public class UIButton : Button
     {
+        public UIButton() { ForeColor = SystemColors.ControlText; }
+
         public UIStyle Style { get; set; }
         public bool IsScaled { get; set; }
         public int Radius { get; set; }
@@ -17,6 +20,8 @@ namespace Sunny.UI
 
     public class UISymbolButton : Button, UIControl
     {
+        public UISymbolButton() { ForeColor = SystemColors.ControlText; }
+
         public UIStyle Style { get; set; }
         public bool IsScaled { get; set; }
         public int Radius { get; set; }
@@ -36,12 +41,16 @@ namespace Sunny.UI
 
     public class UILabel : Label
     {
+        public UILabel() { ForeColor = SystemColors.ControlText; }
+
         public UIStyle Style { get; set; }
         public bool IsScaled { get; set; }
     }
 
     public class UIScrollingText : Label, UIControl
     {
+        public UIScrollingText() { ForeColor = SystemColors.ControlText; }
+
         public UIStyle Style { get; set; }
         public bool IsScaled { get; set; }
         public int Radius { get; set; }
@@ -51,6 +60,8 @@ namespace Sunny.UI
 
     public class UITextBox : TextBox
     {
+        public UITextBox() { ForeColor = SystemColors.ControlText; }
+
         public UIStyle Style { get; set; }
         public bool IsScaled { get; set; }
         public int Radius { get; set; }
@@ -66,6 +77,8 @@ namespace Sunny.UI
 
     public class UIRichTextBox : RichTextBox
     {
+        public UIRichTextBox() { ForeColor = SystemColors.ControlText; }
+
         public UIStyle Style { get; set; }
         public bool IsScaled { get; set; }
         public Color FillColor { get; set; }
@@ -73,6 +86,8 @@ namespace Sunny.UI
 
     public class UIComboBox : ComboBox
     {
+        public UIComboBox() { ForeColor = SystemColors.ControlText; }
+
         public UIStyle Style { get; set; }
         public bool IsScaled { get; set; }
         public string Watermark { get; set; }
@@ -86,6 +101,8 @@ namespace Sunny.UI
     public class UIPanel : Panel
     {
         public event EventHandler Load;
+
+        public UIPanel() { ForeColor = SystemColors.ControlText; }
 
         public UIStyle Style { get; set; }
         public bool IsScaled { get; set; }
@@ -210,6 +227,7 @@ namespace Sunny.UI
 
         public UISwitch()
         {
+            ForeColor = SystemColors.ControlText;
             Appearance = Appearance.Button;
             TextAlign = ContentAlignment.MiddleCenter;
             UpdateText();
@@ -257,6 +275,8 @@ namespace Sunny.UI
     {
         public enum LineDirection { Horizontal, Vertical }
 
+        public UILine() { ForeColor = SystemColors.ControlText; }
+
         public UIStyle Style { get; set; }
         public bool IsScaled { get; set; }
         public LineDirection Direction { get; set; }
@@ -279,6 +299,8 @@ namespace Sunny.UI
 
     public class UIDatetimePicker : DateTimePicker
     {
+        public UIDatetimePicker() { ForeColor = SystemColors.ControlText; }
+
         public UIStyle Style { get; set; }
         public bool IsScaled { get; set; }
         public Color FillColor { get; set; }

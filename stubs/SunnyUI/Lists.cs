@@ -1,4 +1,5 @@
 // Stand-in for the SunnyUI control library: data grid, tab controls, navigation bar/menu, tree view and pagination.
+// As SunnyUI's, the controls draw in their own ForeColor, not their parent's, unless the layout sets theirs.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -7,6 +8,8 @@ namespace Sunny.UI
 {
     public class UIDataGridView : DataGridView
     {
+        public UIDataGridView() { ForeColor = SystemColors.ControlText; }
+
         public UIStyle Style { get; set; }
         public bool IsScaled { get; set; }
         public bool ShowGridLine { get; set; }
@@ -65,6 +68,8 @@ namespace Sunny.UI
         public delegate bool OnBeforeRemoveTabPage(object sender, int index);
         public event OnBeforeRemoveTabPage BeforeRemoveTabPage;
 
+        public UITabControl() { ForeColor = SystemColors.ControlText; }
+
         public UIStyle Style { get; set; }
         public bool IsScaled { get; set; }
         public string MainPage { get; set; }
@@ -101,6 +106,8 @@ namespace Sunny.UI
 
     public class UITabControlMenu : TabControl
     {
+        public UITabControlMenu() { ForeColor = SystemColors.ControlText; }
+
         public UIStyle Style { get; set; }
         public bool IsScaled { get; set; }
         public UIMenuStyle MenuStyle { get; set; }
@@ -114,6 +121,8 @@ namespace Sunny.UI
         public event OnMenuItemClick MenuItemClick;
 
         readonly TreeView tree = new TreeView();
+
+        public UINavBar() { ForeColor = SystemColors.ControlText; }
 
         public UIStyle Style { get; set; }
         public bool IsScaled { get; set; }
@@ -172,6 +181,8 @@ namespace Sunny.UI
         public delegate void OnMenuItemClick(TreeNode node, NavMenuItem item, int pageIndex);
         public event OnMenuItemClick MenuItemClick;
 
+        public UINavMenu() { ForeColor = SystemColors.ControlText; }
+
         public UIStyle Style { get; set; }
         public bool IsScaled { get; set; }
         public UIMenuStyle MenuStyle { get; set; }
@@ -185,6 +196,8 @@ namespace Sunny.UI
 
     public class UITreeView : TreeView
     {
+        public UITreeView() { ForeColor = SystemColors.ControlText; }
+
         public UIStyle Style { get; set; }
         public bool IsScaled { get; set; }
         public Color FillColor { get; set; }

@@ -1,4 +1,5 @@
 // Stand-in for the SunnyUI control library: UIPage, UIForm, tips and message dialogs.
+// As SunnyUI's, pages and forms draw in their own ForeColor, not their parent's, unless the layout sets it.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -15,6 +16,7 @@ namespace Sunny.UI
         {
             TopLevel = false;
             FormBorderStyle = FormBorderStyle.None;
+            ForeColor = SystemColors.ControlText;
         }
 
         public int Symbol { get; set; }
@@ -42,6 +44,8 @@ namespace Sunny.UI
 
     public class UIForm : Form
     {
+        public UIForm() { ForeColor = SystemColors.ControlText; }
+
         public UIStyle Style { get; set; }
         public bool ShowTitle { get; set; } = true;
         public int TitleHeight { get; set; }
