@@ -83,6 +83,7 @@ namespace Sunny.UI.Demo
             // JSYQ179
             // 
             ClientSize = new Size(800, 430);
+            Font = new Font("微软雅黑", 9f);
             Controls.Add(uiDataGridView5);
             Controls.Add(uiSymbolButton24);
             Controls.Add(label1);

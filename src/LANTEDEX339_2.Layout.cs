@@ -1343,6 +1343,7 @@ namespace Sunny.UI.Demo
             // LANTEDEX339_2
             // 
             ClientSize = new Size(960, 590);
+            Font = new Font("微软雅黑", 9f);
             Controls.Add(uiTabControl1);
             Name = "LANTEDEX339_2";
             Padding = new Padding(0, 35, 0, 0);

@@ -719,6 +719,7 @@ namespace Sunny.UI.Demo
             uiToolTip2.Popup += new PopupEventHandler(uiToolTip2_Popup);
             // LANTEDEX339_3
             ClientSize = new Size(1000, 640);
+            Font = new Font("微软雅黑", 9f);
             Controls.Add(uiTabControl1);
             Name = "LANTEDEX339_3";
             Text = "LANTEDEX339_3";

@@ -686,6 +686,7 @@ namespace Sunny.UI.Demo
             uiToolTip2.Popup += new PopupEventHandler(uiToolTip2_Popup);
             // LANTEDEX339_3T
             ClientSize = new Size(1000, 640);
+            Font = new Font("微软雅黑", 9f);
             Controls.Add(uiTabControl1);
             Name = "LANTEDEX339_3T";
             Text = "LANTEDEX339_3T";

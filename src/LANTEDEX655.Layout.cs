@@ -342,6 +342,7 @@ namespace Sunny.UI.Demo
             // LANTEDEX655
             // 
             ClientSize = new Size(1070, 740);
+            Font = new Font("微软雅黑", 9f);
             Controls.Add(uiGroupBox1);
             Controls.Add(uiGroupBox2);
             Controls.Add(uiGroupBox3);

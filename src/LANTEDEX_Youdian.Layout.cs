@@ -179,6 +179,7 @@ namespace Sunny.UI.Demo
             // LANTEDEX_Youdian
             // 
             ClientSize = new Size(760, 590);
+            Font = new Font("微软雅黑", 9f);
             Controls.Add(uiGroupBox1);
             Controls.Add(uiGroupBox2);
             Controls.Add(uiGroupBox3);

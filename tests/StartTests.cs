@@ -57,6 +57,17 @@ namespace Tests
         }
 
         [Fact]
+        public void AutoPageIsNotShrunkAndItsLoadMovesNothing()
+        {
+            var page = Harness.Page<FCommonAuto>();
+            var button = Harness.Get<UIButton>(page, "uiButton1");
+            var bounds = button.Bounds;
+            Harness.Call(page, "Form2_Load");
+            Assert.Equal(bounds, button.Bounds);
+            Assert.True(button.Height >= button.Font.Height, "button lower than its caption");
+        }
+
+        [Fact]
         public void TextFormShowsTheChosenNavBarItem()
         {
             using (var form = new FCommon_Text())

@@ -8,11 +8,13 @@ namespace Sunny.UI.ClassA
     /// <summary>Records the layout of a page's controls and lays them out again scaled to the page's present size.</summary>
     public class FormControl
     {
+        private readonly Control form;
         private readonly Size start;
         private readonly Dictionary<Control, KeyValuePair<Rectangle, float>> layout = new Dictionary<Control, KeyValuePair<Rectangle, float>>();
 
         public FormControl(Control form)
         {
+            this.form = form;
             start = form.ClientSize;
         }
 
@@ -26,18 +28,21 @@ namespace Sunny.UI.ClassA
             }
         }
 
-        /// <summary>Lays out the recorded controls again, scaled by the container's size now against its size when recorded.</summary>
+        /// <summary>Lays out the recorded controls again, all scaled by the size now of the control given to the constructor against its size then.</summary>
         public void Reset(Control container, FormControl fc)
         {
-            float sx = (float)container.ClientSize.Width / System.Math.Max(1, fc.start.Width);
-            float sy = (float)container.ClientSize.Height / System.Math.Max(1, fc.start.Height);
+            Reset(container, fc, (float)fc.form.ClientSize.Width / System.Math.Max(1, fc.start.Width), (float)fc.form.ClientSize.Height / System.Math.Max(1, fc.start.Height));
+        }
+
+        private void Reset(Control container, FormControl fc, float sx, float sy)
+        {
             foreach (Control c in container.Controls)
             {
                 if (!fc.layout.TryGetValue(c, out var rec)) continue;
                 Rectangle r = rec.Key;
                 c.Bounds = new Rectangle((int)(r.X * sx), (int)(r.Y * sy), (int)(r.Width * sx), (int)(r.Height * sy));
                 c.Font = new Font(c.Font.FontFamily, System.Math.Max(1f, rec.Value * System.Math.Min(sx, sy)), c.Font.Style);
-                Reset(c, fc);
+                Reset(c, fc, sx, sy);
             }
         }
     }

@@ -6,7 +6,8 @@ using System.Windows.Forms;
 
 namespace Sunny.UI
 {
-    /// <summary>A page: a non-top-level form that FMain hosts in a panel; Text is its menu name.</summary>
+    /// <summary>A page: a non-top-level form that FMain hosts in a panel; Text is its menu name.
+    /// Its font is SunnyUI's page font, 微软雅黑 12 pt, against which layouts with AutoScaleMode.Font scale.</summary>
     public class UIPage : Form
     {
         /// <summary>When set, ShowAskDialog / UIMessageDialog return its answer instead of opening the dialog (tests).</summary>
@@ -16,6 +17,7 @@ namespace Sunny.UI
         {
             TopLevel = false;
             FormBorderStyle = FormBorderStyle.None;
+            Font = new Font("微软雅黑", 12F, FontStyle.Regular, GraphicsUnit.Point, 134);
             ForeColor = SystemColors.ControlText;
         }
 
@@ -42,9 +44,14 @@ namespace Sunny.UI
         public bool ShowAskDialog(string text, bool showMask = false) => UIMessageDialog.ShowMessageDialog(text, UILocalize.AskTitle, true, Style);
     }
 
+    /// <summary>A form with SunnyUI's page font, like UIPage.</summary>
     public class UIForm : Form
     {
-        public UIForm() { ForeColor = SystemColors.ControlText; }
+        public UIForm()
+        {
+            Font = new Font("微软雅黑", 12F, FontStyle.Regular, GraphicsUnit.Point, 134);
+            ForeColor = SystemColors.ControlText;
+        }
 
         public UIStyle Style { get; set; }
         public bool ShowTitle { get; set; } = true;
