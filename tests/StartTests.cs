@@ -19,11 +19,23 @@ namespace Tests
                 var names = menu.Nodes.Cast<TreeNode>().Select(n => n.Text).ToList();
                 Assert.Contains("类库", names);
                 Assert.Contains("LANTEDEX_1039", names);
-                Assert.Equal(typeof(FMain).Assembly.GetTypes().Count(t => typeof(UIPage).IsAssignableFrom(t)), names.Count);
+                Assert.Equal(typeof(FMain).Assembly.GetTypes().Count(t => typeof(UIPage).IsAssignableFrom(t)) + 1, names.Count); // and FCommon_Text
                 var first = main.Show(typeof(FCommonAuto));
                 var second = main.Show(typeof(LANTEDEX1039_2));
                 Assert.True(first.IsDisposed);
                 Assert.Same(second, main.Controls.OfType<Panel>().Single().Controls.Cast<Control>().Single());
+            }
+        }
+
+        [Fact]
+        public void MenuOpensTheTextForm()
+        {
+            using (var main = new FMain())
+            {
+                main.Show();
+                var menu = main.Controls.OfType<TreeView>().Single();
+                menu.SelectedNode = menu.Nodes.Cast<TreeNode>().Single(n => n.Text == "目前市面上唯一一款电器智能电量计算系统");
+                Assert.IsType<FCommon_Text>(main.Controls.OfType<Panel>().Single().Controls.Cast<Control>().Single());
             }
         }
 
