@@ -19,11 +19,23 @@ namespace Tests
                 var names = menu.Nodes.Cast<TreeNode>().Select(n => n.Text).ToList();
                 Assert.Contains("类库", names);
                 Assert.Contains("LANTEDEX_1039", names);
-                Assert.Equal(typeof(FMain).Assembly.GetTypes().Count(t => typeof(UIPage).IsAssignableFrom(t)), names.Count);
+                Assert.Equal(typeof(FMain).Assembly.GetTypes().Count(t => typeof(UIPage).IsAssignableFrom(t)) + 1, names.Count); // and FCommon_Text
                 var first = main.Show(typeof(FCommonAuto));
                 var second = main.Show(typeof(LANTEDEX1039_2));
                 Assert.True(first.IsDisposed);
                 Assert.Same(second, main.Controls.OfType<Panel>().Single().Controls.Cast<Control>().Single());
+            }
+        }
+
+        [Fact]
+        public void MenuOpensTheTextForm()
+        {
+            using (var main = new FMain())
+            {
+                main.Show();
+                var menu = main.Controls.OfType<TreeView>().Single();
+                menu.SelectedNode = menu.Nodes.Cast<TreeNode>().Single(n => n.Text == "目前市面上唯一一款电器智能电量计算系统");
+                Assert.IsType<FCommon_Text>(main.Controls.OfType<Panel>().Single().Controls.Cast<Control>().Single());
             }
         }
 
@@ -54,6 +66,17 @@ namespace Tests
             Assert.InRange(button.Left, 2 * x - 2, 2 * x + 2);
             button.PerformClick();
             Assert.Equal("LANTEDEX", Sunny.UI.Demo.MapperDemo.Demo().Column2);
+        }
+
+        [Fact]
+        public void AutoPageIsNotShrunkAndItsLoadMovesNothing()
+        {
+            var page = Harness.Page<FCommonAuto>();
+            var button = Harness.Get<UIButton>(page, "uiButton1");
+            var bounds = button.Bounds;
+            Harness.Call(page, "Form2_Load");
+            Assert.Equal(bounds, button.Bounds);
+            Assert.True(button.Height >= button.Font.Height, "button lower than its caption");
         }
 
         [Fact]

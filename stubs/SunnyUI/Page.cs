@@ -1,11 +1,13 @@
 // Stand-in for the SunnyUI control library: UIPage, UIForm, tips and message dialogs.
+// As SunnyUI's, pages and forms draw in their own ForeColor, not their parent's, unless the layout sets it.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 
 namespace Sunny.UI
 {
-    /// <summary>A page: a non-top-level form that FMain hosts in a panel; Text is its menu name.</summary>
+    /// <summary>A page: a non-top-level form that FMain hosts in a panel; Text is its menu name.
+    /// Its font is SunnyUI's page font, 微软雅黑 12 pt, against which layouts with AutoScaleMode.Font scale.</summary>
     public class UIPage : Form
     {
         /// <summary>When set, ShowAskDialog / UIMessageDialog return its answer instead of opening the dialog (tests).</summary>
@@ -15,6 +17,8 @@ namespace Sunny.UI
         {
             TopLevel = false;
             FormBorderStyle = FormBorderStyle.None;
+            Font = new Font("微软雅黑", 12F, FontStyle.Regular, GraphicsUnit.Point, 134);
+            ForeColor = SystemColors.ControlText;
         }
 
         public int Symbol { get; set; }
@@ -40,8 +44,15 @@ namespace Sunny.UI
         public bool ShowAskDialog(string text, bool showMask = false) => UIMessageDialog.ShowMessageDialog(text, UILocalize.AskTitle, true, Style);
     }
 
+    /// <summary>A form with SunnyUI's page font, like UIPage.</summary>
     public class UIForm : Form
     {
+        public UIForm()
+        {
+            Font = new Font("微软雅黑", 12F, FontStyle.Regular, GraphicsUnit.Point, 134);
+            ForeColor = SystemColors.ControlText;
+        }
+
         public UIStyle Style { get; set; }
         public bool ShowTitle { get; set; } = true;
         public int TitleHeight { get; set; }
