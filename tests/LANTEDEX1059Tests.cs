@@ -77,7 +77,6 @@ namespace Tests
             Assert.True(Harness.Until(() => s4G.ReceiveFunc == 0x1008));
             Assert.DoesNotContain((ushort)0x2000, m.Codes.ToArray());
             Assert.Equal("0", Get<UITextBox>("uiTextBox1").Text);
-            s4G.ReceiveFunc = 0;
         }
 
         [Fact]

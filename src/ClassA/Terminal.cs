@@ -47,7 +47,7 @@ namespace Sunny.UI.ClassA
         public const int PassOverMs = 1000;
         private static volatile ushort receiveFunc;
         private static readonly Stopwatch shownFor = new Stopwatch();
-        internal static readonly Queue<KeyValuePair<string, byte[]>> waiting = new Queue<KeyValuePair<string, byte[]>>();
+        internal static readonly Queue<(string id, ushort code, byte[] data)> waiting = new Queue<(string id, ushort code, byte[] data)>();
 
         internal static readonly object sync = new object();
         internal static readonly Dictionary<string, NetworkStream> links = new Dictionary<string, NetworkStream>();
@@ -141,11 +141,9 @@ namespace Sunny.UI.ClassA
                 LANTEDEX1014_W.Seen(id, endpoint);
                 if (code == 0x1000)
                     FCommon1.CommonRes.LANTEDEX1014_WriteIMEI_IP(id, frame, len, endpoint, true);
-                byte[] data = new byte[dataLen + 2];
-                data[0] = frame[22];
-                data[1] = frame[23];
-                Array.Copy(frame, 26, data, 2, dataLen);
-                waiting.Enqueue(new KeyValuePair<string, byte[]>(id, data));
+                byte[] data = new byte[dataLen];
+                Array.Copy(frame, 26, data, 0, dataLen);
+                waiting.Enqueue((id, code, data));
             }
             return true;
         }
@@ -153,13 +151,13 @@ namespace Sunny.UI.ClassA
         /// <summary>Leaves the next waiting frame's ID, data and code in the mailbox, the code last.</summary>
         private static void HandOn()
         {
-            KeyValuePair<string, byte[]> next = waiting.Dequeue();
-            IMEI = next.Key;
-            LANTEDEX1014_W.ID = next.Key;
+            var next = waiting.Dequeue();
+            IMEI = next.id;
+            LANTEDEX1014_W.ID = next.id;
             Array.Clear(ucReceiveData, 0, ucReceiveData.Length);
-            Array.Copy(next.Value, 2, ucReceiveData, 0, next.Value.Length - 2);
-            iReceiveLen = next.Value.Length - 2;
-            ReceiveFunc = (ushort)((next.Value[0] << 8) | next.Value[1]);
+            Array.Copy(next.data, ucReceiveData, next.data.Length);
+            iReceiveLen = next.data.Length;
+            ReceiveFunc = next.code;
         }
 
         /// <summary>Builds the frame of a request to the terminal with that ID.</summary>
