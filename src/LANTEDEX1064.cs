@@ -341,16 +341,23 @@ namespace Sunny.UI.Demo
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            // The terminal's dynamic list (0x1007, first byte 01): three 4-digit hex cells per
-            // 6-byte entry, one row each; the grid's empty last row is the one upload skips.
+            ShowDynamicList(uiDataGridView2);
+        }
+
+        /// <summary>
+        /// Shows the terminal's dynamic list (0x1007, first byte 01) in the grid: three 4-digit hex cells per
+        /// 6-byte entry, one row each; the grid's empty last row is the one upload skips. Also LANTEDEX1064_SP21's.
+        /// </summary>
+        internal static void ShowDynamicList(UIDataGridView grid)
+        {
             if (s4G.ReceiveFunc == 0x1007)
             {
                 if (s4G.ucReceiveData[0] == 1)
                 {
-                    uiDataGridView2.Rows.Clear();
+                    grid.Rows.Clear();
                     for (int m = 0; m + 6 < s4G.iReceiveLen; m += 6)
                     {
-                        uiDataGridView2.Rows.Add(s4G.ucReceiveData[1 + m].ToString("X2") + s4G.ucReceiveData[2 + m].ToString("X2"),
+                        grid.Rows.Add(s4G.ucReceiveData[1 + m].ToString("X2") + s4G.ucReceiveData[2 + m].ToString("X2"),
                             s4G.ucReceiveData[3 + m].ToString("X2") + s4G.ucReceiveData[4 + m].ToString("X2"),
                             s4G.ucReceiveData[5 + m].ToString("X2") + s4G.ucReceiveData[6 + m].ToString("X2"));
                     }

@@ -139,22 +139,7 @@ namespace Sunny.UI.Demo
         #region 定时器
         private void timer1_Tick(object sender, EventArgs e)
         {
-            // The terminal's dynamic list (0x1007, first byte 01): three 4-digit hex cells per
-            // 6-byte entry, one row each; the grid's empty last row is the one upload skips.
-            if (s4G.ReceiveFunc == 0x1007)
-            {
-                if (s4G.ucReceiveData[0] == 1)
-                {
-                    uiDataGridView2.Rows.Clear();
-                    for (int m = 0; m + 6 < s4G.iReceiveLen; m += 6)
-                    {
-                        uiDataGridView2.Rows.Add(s4G.ucReceiveData[1 + m].ToString("X2") + s4G.ucReceiveData[2 + m].ToString("X2"),
-                            s4G.ucReceiveData[3 + m].ToString("X2") + s4G.ucReceiveData[4 + m].ToString("X2"),
-                            s4G.ucReceiveData[5 + m].ToString("X2") + s4G.ucReceiveData[6 + m].ToString("X2"));
-                    }
-                }
-                s4G.ReceiveFunc = 0;
-            }
+            LANTEDEX1064.ShowDynamicList(uiDataGridView2);
         }
         #endregion
         #region timer3_Tick  状态栏
