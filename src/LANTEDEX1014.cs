@@ -233,6 +233,10 @@ namespace Sunny.UI.Demo
                             Array.Copy(s4G.ucReceiveData, buf_n + 1, MODBUS.ucRxData, 0, s4G.iReceiveLen);
                             string sStr = MODBUS.HexToString(MODBUS.ucRxData, 1, s4G.iReceiveLen);
                             index_n = sStr.IndexOf(";");
+                            if (index_n < 0)
+                            {
+                                break;
+                            }
                             buf_n = buf_n + index_n + 2;
                             switch (MODBUS.ucRxData[0])
                             {
@@ -430,12 +434,12 @@ namespace Sunny.UI.Demo
                     Write_uiDataGridView1_Data(1, 2, DeceiveMessageList.Items[1].SubItems[1].Text);
                     Write_uiDataGridView1_Data(2, 2, DeceiveMessageList.Items[3].SubItems[1].Text);
                     string Temp = System.Text.Encoding.GetEncoding("GBK").GetString(MODBUS.ucRxData.Skip(44).Take(50).ToArray());
-                    string[] wifi = Temp.Split(',');
+                    string[] wifi = (Temp + ",").Split(',');
                     Write_uiDataGridView1_Data(3, 2, wifi[0]);
                     wifi = wifi[1].Split('\0');
                     Write_uiDataGridView1_Data(4, 2, wifi[0]);
                     string internet_str = System.Text.Encoding.GetEncoding("GBK").GetString(MODBUS.ucRxData.Skip(94).Take(70).ToArray());
-                    string[] internet_strs = internet_str.Split(',');
+                    string[] internet_strs = (internet_str + ",,,").Split(',');
                     Write_uiDataGridView1_Data(5, 2, internet_strs[0]);
                     Write_uiDataGridView1_Data(6, 2, internet_strs[1]);
                     Write_uiDataGridView1_Data(7, 2, internet_strs[2]);
