@@ -41,6 +41,7 @@ namespace Sunny.UI.Demo
 
         byte[] revData = new byte[1024];
         int usRxLen = 0;
+        private readonly object rxLock = new object();
         private Thread RThread = null;
 
         private System.ComponentModel.IContainer components = null;
@@ -151,6 +152,8 @@ namespace Sunny.UI.Demo
 
         private void timer1_Tick(object sender, EventArgs e)
         {
+            lock (rxLock)
+            {
             if (usRxLen == 0) return;
             byte[] s_id = new byte[16];
             byte[] s_p_id = new byte[100];
@@ -194,15 +197,15 @@ namespace Sunny.UI.Demo
                     string[] a = s_productsn.Split(',');
                     
                     Write_uiDataGridView1_Data(3, 2, a[0]);
-                    a = a[1].Split('\0');
+                    a = (a.Length > 1 ? a[1] : "").Split('\0');
                     Write_uiDataGridView1_Data(4, 2, a[0]);
 
                     s_productsn = Encoding.GetEncoding("GBK").GetString((MODBUS.ucRxData.Skip(94).Take(70).ToArray()));
                     string[] b = s_productsn.Split(',');
                     Write_uiDataGridView1_Data(5, 2, b[0] );
-                    Write_uiDataGridView1_Data(6, 2, b[1]);
-                    Write_uiDataGridView1_Data(7, 2, b[2]);
-                    b = b[3].Split('\0');
+                    Write_uiDataGridView1_Data(6, 2, b.Length > 1 ? b[1] : "");
+                    Write_uiDataGridView1_Data(7, 2, b.Length > 2 ? b[2] : "");
+                    b = (b.Length > 3 ? b[3] : "").Split('\0');
                     Write_uiDataGridView1_Data(8, 2, b[0]);
 
                     s_productsn = Encoding.GetEncoding("GBK").GetString((MODBUS.ucRxData.Skip(164).Take(12).ToArray()));
@@ -332,6 +335,7 @@ namespace Sunny.UI.Demo
             }
 
             usRxLen = 0;
+            }
 
         }
 
@@ -393,8 +397,11 @@ namespace Sunny.UI.Demo
         private void UDP_Check(string endpoint, byte[] revData1, int len)
         {
             if (len > revData.Length) return;
-            System.Array.Copy(revData1, 0, revData, 0, len);
-            usRxLen = len;
+            lock (rxLock)
+            {
+                System.Array.Copy(revData1, 0, revData, 0, len);
+                usRxLen = len;
+            }
         }
 
         private void ReceiveMsg(object obj)
@@ -481,7 +488,7 @@ namespace Sunny.UI.Demo
                 ShowErrorTip("ID错误", 1000, true);
                 return;
             }
-            System.Array.Copy(Encoding.Default.GetBytes(uiTextBox17.Text), s_id, Encoding.Default.GetBytes( uiTextBox17.Text).Length);
+            System.Array.Copy(Encoding.Default.GetBytes(uiTextBox17.Text), s_id, Math.Min(16, Encoding.Default.GetBytes( uiTextBox17.Text).Length));
             byte[] packet = new byte[len + 28];
             packet[0] = 0x01;
             packet[1] = 0x06;
