@@ -583,8 +583,8 @@ namespace Sunny.UI.Demo
             byte[] temp = new byte[100];
             ushort tp;
             // This is the reverse of the /100 scaling on read: 12.34 is sent as 1234. The ushort
-            // cast truncates toward zero rather than rounding.
-            tp = (ushort)(uiDoubleUpDown1.Value * 100);
+            // value is rounded to the nearest unit before the cast.
+            tp = (ushort)Math.Round(uiDoubleUpDown1.Value * 100);
             temp[0] = (byte)((tp >> 8) & 0xff);
             temp[1] = (byte)(tp & 0xff);
 
@@ -592,7 +592,7 @@ namespace Sunny.UI.Demo
             temp[2] = (byte)((tp >> 8) & 0xff);
             temp[3] = (byte)(tp & 0xff);
 
-            tp = (ushort)(uiDoubleUpDown2.Value * 100);
+            tp = (ushort)Math.Round(uiDoubleUpDown2.Value * 100);
             temp[4] = (byte)((tp >> 8) & 0xff);
             temp[5] = (byte)(tp & 0xff);
 
@@ -600,7 +600,7 @@ namespace Sunny.UI.Demo
             temp[6] = (byte)((tp >> 8) & 0xff);
             temp[7] = (byte)(tp & 0xff);
 
-            tp = (ushort)(uiDoubleUpDown3.Value * 100);
+            tp = (ushort)Math.Round(uiDoubleUpDown3.Value * 100);
             temp[8] = (byte)((tp >> 8) & 0xff);
             temp[9] = (byte)(tp & 0xff);
 
@@ -608,7 +608,7 @@ namespace Sunny.UI.Demo
             temp[10] = (byte)((tp >> 8) & 0xff);
             temp[11] = (byte)(tp & 0xff);
 
-            tp = (ushort)(uiDoubleUpDown6.Value * 100);
+            tp = (ushort)Math.Round(uiDoubleUpDown6.Value * 100);
             temp[12] = (byte)((tp >> 8) & 0xff);
             temp[13] = (byte)(tp & 0xff);
 
