@@ -355,6 +355,7 @@ namespace Sunny.UI.Demo
             numericUpDown1.Location = new Point(167, 318);
             numericUpDown1.Margin = new Padding(4);
             numericUpDown1.Maximum = new decimal(new int[] { 1000000, 0, 0, 0 });
+            numericUpDown1.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             numericUpDown1.Name = "numericUpDown1";
             numericUpDown1.Size = new Size(64, 25);
             numericUpDown1.TabIndex = 195;
