@@ -18,9 +18,9 @@ namespace Sunny.UI.Demo
                 int year = CacheIndex + MODBUS.ucRxData[8];
                 int month = MODBUS.ucRxData[7];
                 int day = MODBUS.ucRxData[6];
-                // Zero month or day would make the DateTime constructor throw, so both fall back
-                // to January 1.
-                if (month == 0 || day == 0)
+                // A zero or out-of-range month or day would make the DateTime constructor throw, so
+                // both fall back to January 1.
+                if (month == 0 || month > 12 || day == 0 || day > DateTime.DaysInMonth(year, month))
                 {
                     month = 1;
                     day = 1;
