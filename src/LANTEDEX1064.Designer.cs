@@ -327,7 +327,9 @@ namespace Sunny.UI.Demo
         {
             Sunny.UI.ClassA.MODBUS.ucRxData[0] = (byte)uiIntegerUpDown4.Value;
             Sunny.UI.ClassA.MODBUS.ucRxData[1] = 0;
-            switch (Convert.ToInt32(uiComboBox4.Text))
+            int baud;
+            int.TryParse(uiComboBox4.Text, out baud);
+            switch (baud)
             {
                 case 600:
                     Sunny.UI.ClassA.MODBUS.ucRxData[1] |= 2;
