@@ -619,9 +619,9 @@ namespace Sunny.UI.Demo
                 byte[] Buff2 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[1].Value.ToString());
                 byte[] Buff3 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[2].Value.ToString());
 
-                // Each cell must parse to at most two bytes, because exactly two bytes per cell
+                // Each cell must parse to exactly two bytes, because exactly two bytes per cell
                 // are copied.
-                if (Buff1.Length > 2 || Buff2.Length > 2 || Buff3.Length > 2)
+                if (Buff1.Length != 2 || Buff2.Length != 2 || Buff3.Length != 2)
                 {
                     ShowWarningTip("请检查数据", 1000, true);
                     return;
