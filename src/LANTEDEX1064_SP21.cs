@@ -353,9 +353,8 @@ namespace Sunny.UI.Demo
                 byte[] source = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[0].Value.ToString());
                 byte[] source2 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[1].Value.ToString());
                 byte[] source3 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[2].Value.ToString());
-                // Each cell must convert to exactly two bytes; more is rejected here, and fewer
-                // makes Array.Copy throw ArgumentException.
-                if (source2.Length > 2 || source.Length > 2 || source3.Length > 2)
+                // Each cell must convert to exactly two bytes; any other length is rejected here.
+                if (source2.Length != 2 || source.Length != 2 || source3.Length != 2)
                 {
                     ShowWarningTip("请检查数据", 1000, true);
                     return;
