@@ -38,19 +38,19 @@ namespace Sunny.UI.Demo
                     LineChart.Option.XAxis.Min = Ebuffindex - 50;
                     LineChart.Option.XAxis.MinAuto = false;
                 }
-                // Keeps the cache index below 901. Rows 100..899 move down to 0..799 and the index
-                // drops by 100, so 901 becomes 801. Only columns 0..7 are moved; these cover every
-                // column the chart reads, ChartStep 0..3 plus 2.
+                // Keeps the cache index below 901. Rows 100..900 move down to 0..800 and the index
+                // drops by 100, so 901 becomes 801. Every column is moved, so every column the
+                // chart reads, ChartStep plus 0..2, stays in step.
                 if (Ebuffindex > 900)
                 {
-                    for (int i = 0; i < 8; i++)
+                    for (int i = 0; i < CacheData.GetLength(1); i++)
                     {
-                        float[] dTemp = new float[800];
-                        for (int j = 0; j < 800; j++)
+                        float[] dTemp = new float[801];
+                        for (int j = 0; j < 801; j++)
                         {
                             dTemp[j] = CacheData[j + 100, i];
                         }
-                        for (int j = 0; j < 800; j++)
+                        for (int j = 0; j < 801; j++)
                         {
                             CacheData[j, i] = dTemp[j];
                         }
@@ -248,7 +248,7 @@ namespace Sunny.UI.Demo
                                     str += " 2路有功电能：" + Temp.ToString("0.00") + " kWh ";
                                     Temp = (float)(MODBUS.ArrayToUInt16(s4G.ucReceiveData, ptr + (int)LantedexComPtr.EKCTR2) / 1000d);
                                     str += " 2路功率因数：" + Temp.ToString("0.000") + "  ";
-                                    Temp = (float)(MODBUS.ArrayToUInt16(s4G.ucReceiveData, ptr + (int)LantedexComPtr.EKCTF2) / 1000d);
+                                    Temp = (float)(MODBUS.ArrayToUInt16(s4G.ucReceiveData, ptr + (int)LantedexComPtr.EKCTF2) / 100d);
                                     str += " 2路频率：" + Temp.ToString("0.00") + "  Hz ";
                                 }
                                 break;
@@ -372,7 +372,7 @@ namespace Sunny.UI.Demo
                                     str += " 2路有功电能：" + Temp.ToString("0.00") + " kWh ";
                                     Temp = (float)(MODBUS.ArrayToUInt16(s4G.ucReceiveData, ptr + (int)LantedexComPtr.SBoxR2) / 1000d);
                                     str += " 2路功率因数：" + Temp.ToString("0.000") + "  ";
-                                    Temp = (float)(MODBUS.ArrayToUInt16(s4G.ucReceiveData, ptr + (int)LantedexComPtr.SBoxF2) / 1000d);
+                                    Temp = (float)(MODBUS.ArrayToUInt16(s4G.ucReceiveData, ptr + (int)LantedexComPtr.SBoxF2) / 100d);
                                     str += " 2路频率：" + Temp.ToString("0.00") + "  Hz ";
                                 }
                                 break;
@@ -482,13 +482,13 @@ namespace Sunny.UI.Demo
         }
 
         /// <summary>
-        /// Same as the voltage view but plots cache column ChartStep, here 1.
+        /// Same as the voltage view but plots cache column ChartStep, here 4.
         /// </summary>
         private void uiSymbolButton3_Click(object sender, EventArgs e)
         {
             var option = new UILineOption();
 
-            ChartStep = 1;
+            ChartStep = 4;
             option.ToolTip.Visible = true;
             option.Title = new UITitle();
             option.Title.Text = "Current";
@@ -512,12 +512,12 @@ namespace Sunny.UI.Demo
         }
 
         /// <summary>
-        /// Plots cache column 2 both now and on later ticks.
+        /// Plots cache column 8 both now and on later ticks.
         /// </summary>
         private void uiSymbolButton4_Click(object sender, EventArgs e)
         {
             var option = new UILineOption();
-            ChartStep = 2;
+            ChartStep = 8;
 
             option.ToolTip.Visible = true;
             option.Title = new UITitle();
@@ -542,12 +542,12 @@ namespace Sunny.UI.Demo
         }
 
         /// <summary>
-        /// Plots cache column 3 both now and on later ticks.
+        /// Plots cache column 24 both now and on later ticks.
         /// </summary>
         private void uiSymbolButton5_Click(object sender, EventArgs e)
         {
             var option = new UILineOption();
-            ChartStep = 3;
+            ChartStep = 8 + 12 + 4;
             option.ToolTip.Visible = true;
             option.Title = new UITitle();
             option.Title.Text = "正向电能";
