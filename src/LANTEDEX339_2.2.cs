@@ -637,7 +637,7 @@ namespace Sunny.UI.Demo
                                 str += " 2路有功电能：" + value.ToString("0.00") + " kWh ";
                                 value = (float)(MODBUS.ArrayToUInt16(s4G.ucReceiveData, 32 + j) / 1000.0);
                                 str += " 2路功率因数：" + value.ToString("0.000") + "  ";
-                                value = (float)(MODBUS.ArrayToUInt16(s4G.ucReceiveData, 34 + j) / 1000.0);
+                                value = (float)(MODBUS.ArrayToUInt16(s4G.ucReceiveData, 34 + j) / 100.0);
                                 str += " 2路频率：" + value.ToString("0.00") + "  Hz ";
 
                                 break;
@@ -758,7 +758,7 @@ namespace Sunny.UI.Demo
                                 str += " 2路有功电能：" + value.ToString("0.00") + " kWh ";
                                 value = (float)(MODBUS.ArrayToUInt16(s4G.ucReceiveData, 34 + j) / 1000.0);
                                 str += " 2路功率因数：" + value.ToString("0.000") + "  ";
-                                value = (float)(MODBUS.ArrayToUInt16(s4G.ucReceiveData, 36 + j) / 1000.0);
+                                value = (float)(MODBUS.ArrayToUInt16(s4G.ucReceiveData, 36 + j) / 100.0);
                                 str += " 2路频率：" + value.ToString("0.00") + "  Hz ";
 
                                 break;
