@@ -218,6 +218,7 @@ namespace Sunny.UI.Demo
             uiTextBox1.Text = TxCount.ToString();
 
             int i;
+            bool bReceived = false;
 
             if (GlobalData.ControlFlag_RS485)
             {
@@ -238,6 +239,7 @@ namespace Sunny.UI.Demo
                     {
                         //解析数据
                         bDataUpdataFlag = true;
+                        bReceived = true;
                         for (int r = 0; r < 10; r++)
                         {
                             for (i = 0; i < 4; i++)
@@ -292,6 +294,7 @@ namespace Sunny.UI.Demo
                     {
                         //解析数据
                         bDataUpdataFlag = true;
+                        bReceived = true;
                         for (i = 0; i < 3; i++)
                         {
                             // Scaled integers put register k at byte 3 + k*2. A raw 23012 becomes
@@ -329,9 +332,9 @@ namespace Sunny.UI.Demo
                     }
                 }
 
-                // This also runs when the receive returns nothing. The grid then shows whatever
-                // CacheData still holds at Ebuffindex from an earlier read. The shown code never
-                // moves Ebuffindex, so every read reuses row 0.
+                // When the receive returns nothing, the grid keeps names and units only. The shown
+                // code never moves Ebuffindex, so every read reuses row 0.
+                if (!bReceived) return;
                 for (int y = 0; y < 10; y++)
                 {
                     for (i = 0; i < 4; i++)
