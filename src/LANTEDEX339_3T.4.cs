@@ -160,9 +160,9 @@ namespace Sunny.UI.Demo
                         int _year = 2000 + MODBUS.ucRxData[8];
                         int _month = MODBUS.ucRxData[7];
                         int _date = MODBUS.ucRxData[6];
-                        // A zero month or day would make the DateTime constructor throw, so either
-                        // being zero resets the date to 1 January.
-                        if (_month == 0 || _date == 0)
+                        // A month or day out of range would make the DateTime constructor throw, so
+                        // either being out of range resets the date to 1 January.
+                        if (_month == 0 || _month > 12 || _date == 0 || _date > DateTime.DaysInMonth(_year, _month))
                         {
                             _month = 1;
                             _date = 1;
