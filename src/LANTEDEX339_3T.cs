@@ -241,8 +241,8 @@ namespace Sunny.UI.Demo
                         return;
                     }
                     // 197 bytes is the full reply to 96 registers: 3 header bytes, 96 × 2 = 192
-                    // data bytes and 2 CRC bytes. If no reply arrives, the grid and CSV below
-                    // still get whatever CacheData row Ebuffindex already held.
+                    // data bytes and 2 CRC bytes. If no reply arrives, the method returns before
+                    // the grid and CSV below are touched.
                     if (CommonRes.UART_ModbbusReceive(MODBUS.ucRxData, 197, 2000) > 0)
                     {
                         // This is set only when a reply arrived.
@@ -288,6 +288,10 @@ namespace Sunny.UI.Demo
                             // four slots 36 to 39, so the frequency row shows it in every column.
                             CacheData[Ebuffindex, j + 8 + 12 + 4 + 12] = BitConverter.ToSingle(MODBUS.ucRxData, 143);
                         }
+                    }
+                    else
+                    {
+                        return;
                     }
                 }
                 else
@@ -338,6 +342,10 @@ namespace Sunny.UI.Demo
                         }
 
 
+                    }
+                    else
+                    {
+                        return;
                     }
                 }
 
