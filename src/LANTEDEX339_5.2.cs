@@ -264,7 +264,7 @@ namespace Sunny.UI.Demo
                                 str += " 2路功率因数：" + ((float)rdata / (float)1000).ToString("0.000") + "  ";
 
                                 rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 34 + n);
-                                str += " 2路频率：" + ((float)rdata / (float)1000).ToString("0.00") + "  Hz ";
+                                str += " 2路频率：" + ((float)rdata / (float)100).ToString("0.00") + "  Hz ";
                                 break;
                             case 329:
                                 rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 8 + n);
@@ -403,7 +403,7 @@ namespace Sunny.UI.Demo
                                 str += " 2路功率因数：" + ((float)rdata / (float)1000).ToString("0.000") + "  ";
 
                                 rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 36 + n);
-                                str += " 2路频率：" + ((float)rdata / (float)1000).ToString("0.00") + "  Hz ";
+                                str += " 2路频率：" + ((float)rdata / (float)100).ToString("0.00") + "  Hz ";
                                 break;
                         }
 
