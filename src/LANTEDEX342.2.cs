@@ -674,13 +674,13 @@ namespace Sunny.UI.Demo
         private void uiSymbolButton39_Click(object sender, EventArgs e)
         {
             UInt16 Value = 0;
-            // The scaling by 100 mirrors the read. The result is cut to 16 bits without rounding,
+            // The scaling by 100 mirrors the read. The result is rounded and cut to 16 bits,
             // so only values from 0 to 655.35 fit.
-            Value = (UInt16)(uiDoubleUpDown3.Value * 100.0);
+            Value = (UInt16)Math.Round(uiDoubleUpDown3.Value * 100.0);
             MODBUS.U16T0Array(Value, MODBUS.ucTxData, 0);
             Value = (UInt16)uiIntegerUpDown4.Value;
             MODBUS.U16T0Array(Value, MODBUS.ucTxData, 2);
-            Value = (UInt16)(uiDoubleUpDown4.Value * 100.0);
+            Value = (UInt16)Math.Round(uiDoubleUpDown4.Value * 100.0);
             MODBUS.U16T0Array(Value, MODBUS.ucTxData, 4);
             Value = (UInt16)uiIntegerUpDown2.Value;
             MODBUS.U16T0Array(Value, MODBUS.ucTxData, 6);
@@ -722,15 +722,15 @@ namespace Sunny.UI.Demo
             UInt16 Value = 0;
             // The ×1000 and ×100 factors must match the reading handler, or the values will not
             // round-trip. For example, 1.5 is sent as 1500.
-            Value = (UInt16)(uiDoubleUpDown7.Value * 1000.0);
+            Value = (UInt16)Math.Round(uiDoubleUpDown7.Value * 1000.0);
             MODBUS.U16T0Array(Value, MODBUS.ucTxData, 0);
             Value = (UInt16)uiIntegerUpDown99.Value;
             MODBUS.U16T0Array(Value, MODBUS.ucTxData, 2);
-            Value = (UInt16)(uiDoubleUpDown9.Value * 1000.0);
+            Value = (UInt16)Math.Round(uiDoubleUpDown9.Value * 1000.0);
             MODBUS.U16T0Array(Value, MODBUS.ucTxData, 4);
             Value = (UInt16)uiIntegerUpDown104.Value;
             MODBUS.U16T0Array(Value, MODBUS.ucTxData, 6);
-            Value = (UInt16)(uiDoubleUpDown11.Value * 100.0);
+            Value = (UInt16)Math.Round(uiDoubleUpDown11.Value * 100.0);
             MODBUS.U16T0Array(Value, MODBUS.ucTxData, 8);
             Value = (UInt16)uiIntegerUpDown102.Value;
             MODBUS.U16T0Array(Value, MODBUS.ucTxData, 10);
