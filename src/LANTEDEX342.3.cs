@@ -117,13 +117,13 @@ namespace Sunny.UI.Demo
 
             // The register holds thousandths, and the cast drops any fraction. For example, 1.234
             // becomes 1234. The value has to fit in 16 bits, which means at most 65.535 here.
-            value = (UInt16)((uiDoubleUpDown6.Value) * 1000);
+            value = (UInt16)Math.Round((uiDoubleUpDown6.Value) * 1000);
             MODBUS.U16T0Array(value, MODBUS.ucTxData, 0);
 
             value = (UInt16)(uiIntegerUpDown14.Value);
             MODBUS.U16T0Array(value, MODBUS.ucTxData, 2);
 
-            value = (UInt16)((uiDoubleUpDown5.Value) * 1000);
+            value = (UInt16)Math.Round((uiDoubleUpDown5.Value) * 1000);
             MODBUS.U16T0Array(value, MODBUS.ucTxData, 4);
 
             value = (UInt16)(uiIntegerUpDown11.Value);
@@ -131,7 +131,7 @@ namespace Sunny.UI.Demo
 
             // The third value is scaled by 100, not 1000. For example, 2.5 becomes 250, and at
             // most 655.35 fits.
-            value = (UInt16)((uiDoubleUpDown12.Value) * 100);
+            value = (UInt16)Math.Round((uiDoubleUpDown12.Value) * 100);
             MODBUS.U16T0Array(value, MODBUS.ucTxData, 8);
 
             value = (UInt16)(uiIntegerUpDown12.Value);
@@ -299,21 +299,21 @@ namespace Sunny.UI.Demo
         {
             UInt16 value = 0;
 
-            // Thousandths, truncated. For example, 0.75 becomes 750.
-            value = (UInt16)((uiDoubleUpDown14.Value) * 1000);
+            // Thousandths, rounded. For example, 0.75 becomes 750.
+            value = (UInt16)Math.Round((uiDoubleUpDown14.Value) * 1000);
             MODBUS.U16T0Array(value, MODBUS.ucTxData, 0);
 
             value = (UInt16)(uiIntegerUpDown17.Value);
             MODBUS.U16T0Array(value, MODBUS.ucTxData, 2);
 
-            value = (UInt16)((uiDoubleUpDown10.Value) * 1000);
+            value = (UInt16)Math.Round((uiDoubleUpDown10.Value) * 1000);
             MODBUS.U16T0Array(value, MODBUS.ucTxData, 4);
 
             value = (UInt16)(uiIntegerUpDown6.Value);
             MODBUS.U16T0Array(value, MODBUS.ucTxData, 6);
 
             // Hundredths for L3. For example, 1.5 becomes 150.
-            value = (UInt16)((uiDoubleUpDown2.Value) * 100);
+            value = (UInt16)Math.Round((uiDoubleUpDown2.Value) * 100);
             MODBUS.U16T0Array(value, MODBUS.ucTxData, 8);
 
             value = (UInt16)(uiIntegerUpDown10.Value);
@@ -372,20 +372,20 @@ namespace Sunny.UI.Demo
         {
             UInt16 value = 0;
 
-            value = (UInt16)((uiDoubleUpDown13.Value) * 1000);
+            value = (UInt16)Math.Round((uiDoubleUpDown13.Value) * 1000);
             MODBUS.U16T0Array(value, MODBUS.ucTxData, 0);
 
             value = (UInt16)(uiIntegerUpDown16.Value);
             MODBUS.U16T0Array(value, MODBUS.ucTxData, 2);
 
-            value = (UInt16)((uiDoubleUpDown8.Value) * 1000);
+            value = (UInt16)Math.Round((uiDoubleUpDown8.Value) * 1000);
             MODBUS.U16T0Array(value, MODBUS.ucTxData, 4);
 
             value = (UInt16)(uiIntegerUpDown5.Value);
             MODBUS.U16T0Array(value, MODBUS.ucTxData, 6);
 
             // Hundredths for L3, matching the division by 100.0 on read.
-            value = (UInt16)((uiDoubleUpDown1.Value) * 100);
+            value = (UInt16)Math.Round((uiDoubleUpDown1.Value) * 100);
             MODBUS.U16T0Array(value, MODBUS.ucTxData, 8);
 
             value = (UInt16)(uiIntegerUpDown8.Value);
