@@ -146,9 +146,9 @@ namespace Sunny.UI.Demo
                 if (CommonRes.UART_ModbbusReceive(MODBUS.ucRxData, 11, 1000) > 0)
                 {
                     int Year = 2000 + MODBUS.ucRxData[8], Month = MODBUS.ucRxData[7], Day = MODBUS.ucRxData[6], hour = MODBUS.ucRxData[5], minute = MODBUS.ucRxData[4], second = MODBUS.ucRxData[3];
-                    // A zero month or day would make the DateTime constructor throw, so both are
-                    // replaced with 1.
-                    if (Month == 0 || Day == 0)
+                    // A zero or out-of-range month or day would make the DateTime constructor throw, so
+                    // both are replaced with 1.
+                    if (Month == 0 || Month > 12 || Day == 0 || Day > DateTime.DaysInMonth(Year, Month))
                     {
                         Month = 1;
                         Day = 1;

@@ -413,7 +413,7 @@ namespace Sunny.UI.Demo
                         int iear = 2000 + s4G.ucReceiveData[6];
                         int moth = s4G.ucReceiveData[5];
                         int data = s4G.ucReceiveData[4];
-                        if (moth == 0 || data == 0)
+                        if (moth == 0 || moth > 12 || data == 0 || data > DateTime.DaysInMonth(iear, moth))
                         {
                             moth = 1;
                             data = 1;
@@ -438,7 +438,7 @@ namespace Sunny.UI.Demo
                         int iear = 2000 + s4G.ucReceiveData[6];
                         int moth = s4G.ucReceiveData[5];
                         int data = s4G.ucReceiveData[4];
-                        if (moth == 0 || data == 0)
+                        if (moth == 0 || moth > 12 || data == 0 || data > DateTime.DaysInMonth(iear, moth))
                         {
                             moth = 1;
                             data = 1;

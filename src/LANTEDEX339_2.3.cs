@@ -416,9 +416,9 @@ namespace Sunny.UI.Demo
                     int year = (0x07D0 + MODBUS.ucRxData[8]);
                     int month = MODBUS.ucRxData[7];
                     int day = MODBUS.ucRxData[6];
-                    // A zero month or day would make the DateTime constructor throw, so both are
-                    // set to 1.
-                    if ((month == 0) || (day == 0))
+                    // A zero or out-of-range month or day would make the DateTime constructor throw,
+                    // so both are set to 1.
+                    if ((month == 0) || (month > 12) || (day == 0) || (day > DateTime.DaysInMonth(year, month)))
                     {
                         month = 1;
                         day = 1;

@@ -278,9 +278,9 @@ namespace Sunny.UI.Demo
                     int year=2000+MODBUS.ucRxData[8];
                     int month = MODBUS.ucRxData[7];
                     int day = MODBUS.ucRxData[6];
-                    // DateTime throws on a month or day of 0, so a cleared clock is shown as 1
-                    // January of the read year.
-                    if (month == 0 || day == 0)
+                    // DateTime throws on a month or day of 0 or out of range, so a cleared clock is
+                    // shown as 1 January of the read year.
+                    if (month == 0 || month > 12 || day == 0 || day > DateTime.DaysInMonth(year, month))
                     {
                         month = 1;
                         day = 1;

@@ -154,9 +154,9 @@ namespace Sunny.UI.Demo
                     int month = MODBUS.ucRxData[7];
                     int day = MODBUS.ucRxData[6];
 
-                    // A zero month or day would make the DateTime constructor throw, so both fall
-                    // back to 1.
-                    if (month == 0 || day == 0)
+                    // A zero or out-of-range month or day would make the DateTime constructor throw,
+                    // so both fall back to 1.
+                    if (month == 0 || month > 12 || day == 0 || day > DateTime.DaysInMonth(year, month))
                     {
                         month = 1;
                         day = 1;

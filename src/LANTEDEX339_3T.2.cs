@@ -62,7 +62,7 @@ namespace Sunny.UI.Demo
 						int year = 2000 + ClassA.s4G.ucReceiveData[6];
 						int month = ClassA.s4G.ucReceiveData[5];
 						int day = ClassA.s4G.ucReceiveData[4];
-						if (month == 0 || day == 0)
+						if (month == 0 || month > 12 || day == 0 || day > DateTime.DaysInMonth(year, month))
 						{
 							month = 1;
 							day = 1;
@@ -87,7 +87,7 @@ namespace Sunny.UI.Demo
 						int year = 2000 + ClassA.s4G.ucReceiveData[6];
 						int month = ClassA.s4G.ucReceiveData[5];
 						int day = ClassA.s4G.ucReceiveData[4];
-						if (month == 0 || day == 0)
+						if (month == 0 || month > 12 || day == 0 || day > DateTime.DaysInMonth(year, month))
 						{
 							month = 1;
 							day = 1;
