@@ -229,8 +229,10 @@ namespace Sunny.UI.Demo
                 this.ShowErrorTip("请检查地址");
                 return;
             }
-            // Convert.ToInt32 throws FormatException if the box holds non-numeric text.
-            switch (Convert.ToInt32(uiComboBox1.Text))
+            // Non-numeric text in the box parses as 0 and gets the baud-rate tip.
+            int baud;
+            int.TryParse(uiComboBox1.Text, out baud);
+            switch (baud)
             {
                 case 4800:
                     MODBUS.ucRxData[1] = 0x05;

@@ -530,9 +530,10 @@ namespace Sunny.UI.Demo
             // with even parity gives 6 | (1 << 6) = 0x46.
             MODBUS.ucRxData[1] = 0;
 
-            // A combo text that is not a number throws FormatException before the default branch
-            // is reached.
-            switch (Convert.ToInt32(uiComboBox1.Text))
+            // A combo text that is not a number parses as 0 and reaches the default branch.
+            int baud;
+            int.TryParse(uiComboBox1.Text, out baud);
+            switch (baud)
             {
 
 

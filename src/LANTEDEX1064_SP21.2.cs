@@ -259,9 +259,10 @@ namespace Sunny.UI.Demo
             // uiIntegerUpDown4 as its high byte. Anything it held from an earlier reply is overwritten.
             ucRxData[0] = (byte)uiIntegerUpDown4.Value;
             ucRxData[1] = 0;
-            // Text in the combo box that is not a number throws here rather than reaching the
-            // default branch.
-            switch (Convert.ToInt32(uiComboBox4.Text))
+            // Text in the combo box that is not a number parses as 0 and reaches the default branch.
+            int baud;
+            int.TryParse(uiComboBox4.Text, out baud);
+            switch (baud)
             {
                 case 600:
                     ucRxData[1] |= 0X02;

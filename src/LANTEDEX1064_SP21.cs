@@ -276,9 +276,10 @@ namespace Sunny.UI.Demo
                 return;
             }
             MODBUS.ucRxData[1] = 0;
-            // Convert.ToInt32 throws FormatException on non-numeric combo text before the default
-            // branch can warn.
-            switch (Convert.ToInt32(uiComboBox1.Text))
+            // Non-numeric combo text parses as 0, so the default branch warns.
+            int baud;
+            int.TryParse(uiComboBox1.Text, out baud);
+            switch (baud)
             {
                 case 4800:
                     MODBUS.ucRxData[1] |= 0x05;

@@ -483,7 +483,9 @@ namespace Sunny.UI.Demo
 
             // Only 4800, 9600 and 19200 can be written. Their codes 5, 6 and 7 are the same codes
             // uiSymbolButton8 decodes.
-            switch (Convert.ToInt32(uiComboBox1.Text))
+            int baud;
+            int.TryParse(uiComboBox1.Text, out baud);
+            switch (baud)
             {
                 case 4800:
                     MODBUS.ucRxData[1] = 0x05;

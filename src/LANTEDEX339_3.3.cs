@@ -320,7 +320,9 @@ namespace Sunny.UI.Demo
             }
             // Inverse of the table in uiSymbolButton8: 1200 maps to 0x03, up to 19200 at 0x07. Any
             // other rate is rejected before anything is sent.
-            switch (System.Convert.ToInt32(uiComboBox1.Text))
+            int baud;
+            int.TryParse(uiComboBox1.Text, out baud);
+            switch (baud)
             {
 
                 case 1200:

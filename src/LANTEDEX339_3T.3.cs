@@ -365,8 +365,10 @@ namespace Sunny.UI.Demo
             }
            
             // Only 4800, 9600 and 19200 can be written, as codes 5, 6 and 7. A non-numeric box
-            // text makes Convert.ToInt32 throw.
-            switch (Convert.ToInt32(uiComboBox1.Text))
+            // text parses as 0 and is refused too.
+            int baud;
+            int.TryParse(uiComboBox1.Text, out baud);
+            switch (baud)
             {
 
                 case 4800:

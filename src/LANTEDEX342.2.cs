@@ -426,9 +426,10 @@ namespace Sunny.UI.Demo
                 return;
             }
 
-            // Convert.ToInt32 throws on non-numeric text. Only the four listed rates map to a
-            // code.
-            switch (Convert.ToInt32(uiComboBox1.Text))
+            // Non-numeric text parses as 0. Only the four listed rates map to a code.
+            int baud;
+            int.TryParse(uiComboBox1.Text, out baud);
+            switch (baud)
             {
                 case 4800: MODBUS.ucRxData[1] = (byte)5; break;
                 case 9600: MODBUS.ucRxData[1] = (byte)6; break;
