@@ -456,7 +456,7 @@ namespace Sunny.UI.Demo
                                 fl = (float)(ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 32 + m) / 1000.0);
                                 cc = cc + " 2路功率因数：" + fl.ToString("0.000") + "  ";
 
-                                fl = (float)(ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 34 + m) / 1000.0);
+                                fl = (float)(ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 34 + m) / 100.0);
                                 cc = cc + " 2路频率：" + fl.ToString("0.00") + "  Hz ";
                                 break;
 
@@ -608,7 +608,7 @@ namespace Sunny.UI.Demo
                                 fl = (float)(ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 34 + m) / 1000.0);
                                 cc = cc + " 2路功率因数：" + fl.ToString("0.000") + "  ";
 
-                                fl = (float)(ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 36 + m) / 1000.0);
+                                fl = (float)(ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 36 + m) / 100.0);
                                 cc = cc + " 2路频率：" + fl.ToString("0.00") + "  Hz ";
                                 break;
 

@@ -352,7 +352,7 @@ namespace Sunny.UI.Demo
 								str += " 2路有功电能：" + Dat.ToString("0.00") + " kWh ";
 								Dat = (float)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 32 + m) / 1000;
 								str += " 2路功率因数：" + Dat.ToString("0.000") + "  ";
-								Dat = (float)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 34 + m) / 1000;
+								Dat = (float)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 34 + m) / 100;
 								str += " 2路频率：" + Dat.ToString("0.00") + "  Hz ";
 								break;
 							case 0x149:   //读数据
@@ -449,7 +449,7 @@ namespace Sunny.UI.Demo
 								str += " 2路有功电能：" + Dat.ToString("0.00") + " kWh ";
 								Dat = (float)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 34 + m) / 1000;     //功率因数	
 								str += " 2路功率因数：" + Dat.ToString("0.000") + "  ";
-								Dat = (float)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 36 + m) / 1000;      //频率 	Hz
+								Dat = (float)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 36 + m) / 100;      //频率 	Hz
 								str += " 2路频率：" + Dat.ToString("0.00") + "  Hz ";
 								break;
 						}
