@@ -419,21 +419,21 @@ namespace Sunny.UI.Demo
                     LineChart.Option.XAxis.MinAuto = false;
                 }
 
-                // When Ebuffindex passes 900, rows 100 to 899 move down to rows 0 to 799 and the
+                // When Ebuffindex passes 900, rows 100 to 900 move down to rows 0 to 800 and the
                 // index drops by 100, so 901 becomes 801. CacheData therefore needs at least 901
-                // rows. Only columns 0 to 7 are moved.
+                // rows. Every column is moved.
                 if (Ebuffindex > 900)
                 {
-                    for (int iii = 0; iii < 8; iii++)
+                    for (int iii = 0; iii < CacheData.GetLength(1); iii++)
                     {
-                        // A separate buffer holds the 800 values before they are written back, so
+                        // A separate buffer holds the 801 values before they are written back, so
                         // the read and the write of one column never overlap.
-                        fDatay = new float[800];
-                        for (int i = 0; i < 800; i++)
+                        fDatay = new float[801];
+                        for (int i = 0; i < 801; i++)
                         {
                             fDatay[i] = CacheData[i + 100, iii];
                         }
-                        for (int i = 0; i < 800; i++)
+                        for (int i = 0; i < 801; i++)
                         {
                             CacheData[i, iii] = fDatay[i];
                         }

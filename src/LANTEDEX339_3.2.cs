@@ -30,16 +30,16 @@ namespace Sunny.UI.Demo
 
                 if (Ebuffindex > 900)
                 {
-                    for (i = 0; i < 8; i++)
+                    for (i = 0; i < CacheData.GetLength(1); i++)
                     {
-                        float[] Data = new float[800];
+                        float[] Data = new float[801];
 
-                        for (n = 0; n < 800; n++)
+                        for (n = 0; n < 801; n++)
                         {
                             Data[n] = CacheData[n + 100, i];
 
                         }
-                        for (n = 0; n < 800; n++)
+                        for (n = 0; n < 801; n++)
                         {
                             CacheData[n, i] = Data[n];
                         }

@@ -35,14 +35,14 @@ namespace Sunny.UI.Demo
 				{
 					float[] tempa;
 
-					for (int col = 0; col < 8; col++)
+					for (int col = 0; col < CacheData.GetLength(1); col++)
 					{
-						tempa = new float[800];
-						for (i = 0; i < 800; i++)
+						tempa = new float[801];
+						for (i = 0; i < 801; i++)
 						{
 							tempa[i] = CacheData[i + 100, col];
 						}
-						for (i = 0; i < 800; i++)
+						for (i = 0; i < 801; i++)
 						{
 							CacheData[i, col] = tempa[i];
 						}

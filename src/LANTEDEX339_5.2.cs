@@ -35,19 +35,19 @@ namespace Sunny.UI.Demo
                     LineChart.Option.XAxis.MinAuto = false;
                 }
 
-                // Keeps the row index bounded. Rows 100-899 of columns 0-7 move down to 0-799 and
+                // Keeps the row index bounded. Rows 100-900 of every column move down to 0-800 and
                 // the index drops by 100, so 901 becomes 801. The highest row case 4098 writes is
                 // therefore 900.
                 if (Ebuffindex > 900)
                 {
-                    for (i = 0; i < 8; i++)
+                    for (i = 0; i < CacheData.GetLength(1); i++)
                     {
-                        float[] buff = new float[800];
-                        for (j = 0; j < 800; j++)
+                        float[] buff = new float[801];
+                        for (j = 0; j < 801; j++)
                         {
                             buff[j] = CacheData[j + 100, i];
                         }
-                        for (j = 0; j < 800; j++)
+                        for (j = 0; j < 801; j++)
                         {
                             CacheData[j, i] = buff[j];
                         }
