@@ -343,7 +343,7 @@ namespace Sunny.UI.Demo
                     // The expected reply length is 12 * 8 = 96 registers of 2 bytes each, plus 3
                     // header bytes (address, function code, byte count) and 2 CRC bytes: 96 * 2 +
                     // 5 = 197. Any positive return counts as a reply. A zero or negative result
-                    // leaves the cache untouched, and the grid then shows the previous values.
+                    // returns before the grid is touched.
                     if (CommonRes.UART_ModbbusReceive(MODBUS.ucRxData, 12 * 8 * 2 + 5, 2000) > 0)
                     {                      
                         bDataUpdataFlag = true;
@@ -385,6 +385,10 @@ namespace Sunny.UI.Demo
                         {
                             CacheData[Ebuffindex, i + 8 + 12 + 4 + 12] = BitConverter.ToSingle(MODBUS.ucRxData, 0x8f);
                         }
+                    }
+                    else
+                    {
+                        return;
                     }
                 }
                 else
@@ -432,12 +436,15 @@ namespace Sunny.UI.Demo
                             CacheData[Ebuffindex, i + 8 + 12 + 4 + 12] = (float)(MODBUS.ArrayToUInt16(MODBUS.ucRxData, 97) / 100.0);
                         }
                     }
+                    else
+                    {
+                        return;
+                    }
                 }
 
                 
                     // Row j of the grid shows cache slots j * 4 to j * 4 + 3, so row 2 shows slots
-                    // 8 to 11 and row 9 shows slots 36 to 39. This loop runs even when no reply
-                    // came, and then it shows whatever the cache row held before.
+                    // 8 to 11 and row 9 shows slots 36 to 39.
                     for (int j = 0; j < 10; j++)
                     {
                         for (i = 0; i < 4; i++)

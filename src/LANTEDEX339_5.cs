@@ -334,6 +334,10 @@ namespace Sunny.UI.Demo
                             CacheData[Ebuffindex, i + 8 + 12 + 4 + 12] = BitConverter.ToSingle(ClassA.MODBUS.ucRxData, 143);
                         }
                     }
+                    else
+                    {
+                        return;
+                    }
                 }
                 else
                 {
@@ -387,10 +391,12 @@ namespace Sunny.UI.Demo
                         }
 
                     }
+                    else
+                    {
+                        return;
+                    }
                 }
 
-                // This runs even when no reply arrived. In that case it shows whatever CacheData
-                // already holds for this slot.
                 for (int j = 0; j < 10; j++)
                 {
                     for (i = 0; i < 4; i++)
