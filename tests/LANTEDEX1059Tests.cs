@@ -182,6 +182,32 @@ namespace Tests
             Assert.InRange((DateTime.Now - picker.Value).TotalSeconds, 0, 2);
         }
 
+        // A device whose clock reports 31 February.
+        class BadDate : Model_LANTEDEX1059
+        {
+            public override byte[] AnswerModbus(byte[] frame)
+            {
+                byte[] r = base.AnswerModbus(frame);
+                if (r == null || frame[1] != 3 || (frame[2] << 8 | frame[3]) != 288) return r;
+                r[6] = 31;
+                r[7] = 2;
+                byte[] crc = MODBUS.CRC16(r, 0, 9);
+                r[9] = crc[1];
+                r[10] = crc[0];
+                return r;
+            }
+        }
+
+        [Fact]
+        public void Clock_ImpossibleDateReadsAsFirstOfJanuary()
+        {
+            page = Harness.Page<LANTEDEX1059>();
+            Harness.Serial(new BadDate());
+            Call("uiSymbolButton12_Click_1");
+            DateTime shown = Get<UIDatetimePicker>("uiDatetimePicker1").Value;
+            Assert.Equal(new[] { 1, 1 }, new[] { shown.Month, shown.Day });
+        }
+
         [Fact]
         public void ClearRegisters_11And12To13()
         {

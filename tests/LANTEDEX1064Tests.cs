@@ -62,6 +62,9 @@ namespace Tests
             Harness.Call(p, "uiSymbolButton4_Click_1");
             Assert.Equal("Error: 数据有误", UIMessageTip.LastTip);
             Assert.Equal("19200", Harness.Get<UIComboBox>(p, "uiComboBox1").Text);
+            Harness.Get<UIComboBox>(p, "uiComboBox4").Text = "";
+            Harness.Call(p, "uiSymbolButton45_Click");
+            Assert.Equal("Error: 请检查波特率", UIMessageTip.LastTip);
         }
 
         [Fact]
@@ -158,6 +161,9 @@ namespace Tests
             Assert.Equal(new[] { "0001", "0003", "0048" }, grid.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => (string)c.Value));
             Assert.Equal(2, grid.Rows.Count);   // the entry and the grid's new row
 
+            grid.Rows[0].Cells[2].Value = "1";                // one byte where two are sent
+            Harness.Call(p, "uiSymbolButton16_Click");
+            Assert.Equal("Warning: 请检查数据", UIMessageTip.LastTip);
             grid.Rows[0].Cells[2].Value = "0100";
             Harness.Call(p, "uiSymbolButton16_Click");
             Assert.True(Harness.Until(() => { var list = m.List.ToArray(); return list.Length > 0 && list[0][4] == 1; }));   // rebuilt on the device's thread

@@ -1,8 +1,10 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using Stubs.Devices;
 using Sunny.UI;
+using Sunny.UI.ClassA;
 using Sunny.UI.Demo;
 using Xunit;
 
@@ -25,12 +27,41 @@ namespace Tests
                 Assert.Equal(3, lines.Length);
                 Assert.StartsWith("Time,Addr,Ua", lines[0]);
                 Assert.Equal(new[] { "1", "220.120" }, lines[2].Split(',').Skip(1).Take(2));
+                Harness.StopSerial();
+                Click("uiSymbolButton1_Click_1");
+                Assert.Equal(3, File.ReadAllLines("log.csv").Length);
+                Assert.Equal("", Grid(0, 2));
             }
             finally
             {
                 Directory.SetCurrentDirectory(cwd);
                 Directory.Delete(dir, true);
             }
+        }
+
+        // A meter whose clock was never set: it reports month 13.
+        class UnsetClock : Model_LANTEDEX339_3T
+        {
+            public override byte[] AnswerModbus(byte[] frame)
+            {
+                byte[] r = base.AnswerModbus(frame);
+                if (r == null || frame[1] != 3 || (frame[2] << 8 | frame[3]) != Clock) return r;
+                r[7] = 13;
+                byte[] crc = MODBUS.CRC16(r, 0, 9);
+                r[9] = crc[1];
+                r[10] = crc[0];
+                return r;
+            }
+        }
+
+        [Fact]
+        public void ClockNeverSetReadsAsFirstOfJanuary()
+        {
+            Harness.Serial(new UnsetClock());
+            P = Harness.Page<LANTEDEX339_3T>();
+            Click("uiSymbolButton26_Click");
+            DateTime shown = Ctl<UIDatetimePicker>("uiDatetimePicker1").Value;
+            Assert.Equal(new[] { 1, 1 }, new[] { shown.Month, shown.Day });
         }
 
         [Fact]

@@ -272,6 +272,9 @@ namespace Tests
             Harness.Call(p, "uiSymbolButton20_Click");
             Assert.Equal(new ushort[] { 2500, 250 }, new[] { m.Memory.Holding[311], m.Memory.Holding[315] });
             Assert.Equal(0x8, m.Memory.Holding[274]);
+            Harness.Get<UIDoubleUpDown>(p, "uiDoubleUpDown2").Value = 0.29;   // 0.29 * 100 is 28.999...
+            Harness.Call(p, "uiSymbolButton25_Click");
+            Assert.Equal(29, m.Memory.Holding[315]);
             Harness.Get<UIDoubleUpDown>(p, "uiDoubleUpDown14").Value = 0;
             Harness.Call(p, "uiSymbolButton28_Click");
             Assert.Equal(2.5, Harness.Get<UIDoubleUpDown>(p, "uiDoubleUpDown14").Value);
