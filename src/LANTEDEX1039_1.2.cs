@@ -146,9 +146,9 @@ namespace Sunny.UI.Demo
                 if (CommonRes.UART_ModbbusReceive(MODBUS.ucRxData, 11, 1000) > 0)
                 {
                     int Year = 2000 + MODBUS.ucRxData[8], Month = MODBUS.ucRxData[7], Day = MODBUS.ucRxData[6], hour = MODBUS.ucRxData[5], minute = MODBUS.ucRxData[4], second = MODBUS.ucRxData[3];
-                    // A zero month or day would make the DateTime constructor throw, so both are
-                    // replaced with 1.
-                    if (Month == 0 || Day == 0)
+                    // A zero or out-of-range month or day would make the DateTime constructor throw, so
+                    // both are replaced with 1.
+                    if (Month == 0 || Month > 12 || Day == 0 || Day > DateTime.DaysInMonth(Year, Month))
                     {
                         Month = 1;
                         Day = 1;
@@ -229,8 +229,10 @@ namespace Sunny.UI.Demo
                 this.ShowErrorTip("请检查地址");
                 return;
             }
-            // Convert.ToInt32 throws FormatException if the box holds non-numeric text.
-            switch (Convert.ToInt32(uiComboBox1.Text))
+            // Non-numeric text in the box parses as 0 and gets the baud-rate tip.
+            int baud;
+            int.TryParse(uiComboBox1.Text, out baud);
+            switch (baud)
             {
                 case 4800:
                     MODBUS.ucRxData[1] = 0x05;
@@ -583,8 +585,8 @@ namespace Sunny.UI.Demo
             byte[] temp = new byte[100];
             ushort tp;
             // This is the reverse of the /100 scaling on read: 12.34 is sent as 1234. The ushort
-            // cast truncates toward zero rather than rounding.
-            tp = (ushort)(uiDoubleUpDown1.Value * 100);
+            // value is rounded to the nearest unit before the cast.
+            tp = (ushort)Math.Round(uiDoubleUpDown1.Value * 100);
             temp[0] = (byte)((tp >> 8) & 0xff);
             temp[1] = (byte)(tp & 0xff);
 
@@ -592,7 +594,7 @@ namespace Sunny.UI.Demo
             temp[2] = (byte)((tp >> 8) & 0xff);
             temp[3] = (byte)(tp & 0xff);
 
-            tp = (ushort)(uiDoubleUpDown2.Value * 100);
+            tp = (ushort)Math.Round(uiDoubleUpDown2.Value * 100);
             temp[4] = (byte)((tp >> 8) & 0xff);
             temp[5] = (byte)(tp & 0xff);
 
@@ -600,7 +602,7 @@ namespace Sunny.UI.Demo
             temp[6] = (byte)((tp >> 8) & 0xff);
             temp[7] = (byte)(tp & 0xff);
 
-            tp = (ushort)(uiDoubleUpDown3.Value * 100);
+            tp = (ushort)Math.Round(uiDoubleUpDown3.Value * 100);
             temp[8] = (byte)((tp >> 8) & 0xff);
             temp[9] = (byte)(tp & 0xff);
 
@@ -608,7 +610,7 @@ namespace Sunny.UI.Demo
             temp[10] = (byte)((tp >> 8) & 0xff);
             temp[11] = (byte)(tp & 0xff);
 
-            tp = (ushort)(uiDoubleUpDown6.Value * 100);
+            tp = (ushort)Math.Round(uiDoubleUpDown6.Value * 100);
             temp[12] = (byte)((tp >> 8) & 0xff);
             temp[13] = (byte)(tp & 0xff);
 

@@ -30,16 +30,16 @@ namespace Sunny.UI.Demo
 
                 if (Ebuffindex > 900)
                 {
-                    for (i = 0; i < 8; i++)
+                    for (i = 0; i < CacheData.GetLength(1); i++)
                     {
-                        float[] Data = new float[800];
+                        float[] Data = new float[801];
 
-                        for (n = 0; n < 800; n++)
+                        for (n = 0; n < 801; n++)
                         {
                             Data[n] = CacheData[n + 100, i];
 
                         }
-                        for (n = 0; n < 800; n++)
+                        for (n = 0; n < 801; n++)
                         {
                             CacheData[n, i] = Data[n];
                         }
@@ -60,7 +60,7 @@ namespace Sunny.UI.Demo
                         int month = ClassA.s4G.ucReceiveData[5];
                         int day = ClassA.s4G.ucReceiveData[4];
 
-                        if (month == 0 || day == 0)
+                        if (month == 0 || month > 12 || day == 0 || day > DateTime.DaysInMonth(year, month))
                         {
                             month = 1;
                             day = 1;
@@ -96,7 +96,7 @@ namespace Sunny.UI.Demo
                         int month = ClassA.s4G.ucReceiveData[5];
                         int day = ClassA.s4G.ucReceiveData[4];
 
-                        if (month == 0 || day == 0)
+                        if (month == 0 || month > 12 || day == 0 || day > DateTime.DaysInMonth(year, month))
                         {
                             month = 1;
                             day = 1;
@@ -456,7 +456,7 @@ namespace Sunny.UI.Demo
                                 fl = (float)(ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 32 + m) / 1000.0);
                                 cc = cc + " 2路功率因数：" + fl.ToString("0.000") + "  ";
 
-                                fl = (float)(ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 34 + m) / 1000.0);
+                                fl = (float)(ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 34 + m) / 100.0);
                                 cc = cc + " 2路频率：" + fl.ToString("0.00") + "  Hz ";
                                 break;
 
@@ -608,7 +608,7 @@ namespace Sunny.UI.Demo
                                 fl = (float)(ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 34 + m) / 1000.0);
                                 cc = cc + " 2路功率因数：" + fl.ToString("0.000") + "  ";
 
-                                fl = (float)(ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 36 + m) / 1000.0);
+                                fl = (float)(ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 36 + m) / 100.0);
                                 cc = cc + " 2路频率：" + fl.ToString("0.00") + "  Hz ";
                                 break;
 

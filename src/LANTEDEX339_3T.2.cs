@@ -35,14 +35,14 @@ namespace Sunny.UI.Demo
 				{
 					float[] tempa;
 
-					for (int col = 0; col < 8; col++)
+					for (int col = 0; col < CacheData.GetLength(1); col++)
 					{
-						tempa = new float[800];
-						for (i = 0; i < 800; i++)
+						tempa = new float[801];
+						for (i = 0; i < 801; i++)
 						{
 							tempa[i] = CacheData[i + 100, col];
 						}
-						for (i = 0; i < 800; i++)
+						for (i = 0; i < 801; i++)
 						{
 							CacheData[i, col] = tempa[i];
 						}
@@ -62,7 +62,7 @@ namespace Sunny.UI.Demo
 						int year = 2000 + ClassA.s4G.ucReceiveData[6];
 						int month = ClassA.s4G.ucReceiveData[5];
 						int day = ClassA.s4G.ucReceiveData[4];
-						if (month == 0 || day == 0)
+						if (month == 0 || month > 12 || day == 0 || day > DateTime.DaysInMonth(year, month))
 						{
 							month = 1;
 							day = 1;
@@ -87,7 +87,7 @@ namespace Sunny.UI.Demo
 						int year = 2000 + ClassA.s4G.ucReceiveData[6];
 						int month = ClassA.s4G.ucReceiveData[5];
 						int day = ClassA.s4G.ucReceiveData[4];
-						if (month == 0 || day == 0)
+						if (month == 0 || month > 12 || day == 0 || day > DateTime.DaysInMonth(year, month))
 						{
 							month = 1;
 							day = 1;
@@ -352,7 +352,7 @@ namespace Sunny.UI.Demo
 								str += " 2路有功电能：" + Dat.ToString("0.00") + " kWh ";
 								Dat = (float)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 32 + m) / 1000;
 								str += " 2路功率因数：" + Dat.ToString("0.000") + "  ";
-								Dat = (float)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 34 + m) / 1000;
+								Dat = (float)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 34 + m) / 100;
 								str += " 2路频率：" + Dat.ToString("0.00") + "  Hz ";
 								break;
 							case 0x149:   //读数据
@@ -449,7 +449,7 @@ namespace Sunny.UI.Demo
 								str += " 2路有功电能：" + Dat.ToString("0.00") + " kWh ";
 								Dat = (float)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 34 + m) / 1000;     //功率因数	
 								str += " 2路功率因数：" + Dat.ToString("0.000") + "  ";
-								Dat = (float)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 36 + m) / 1000;      //频率 	Hz
+								Dat = (float)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 36 + m) / 100;      //频率 	Hz
 								str += " 2路频率：" + Dat.ToString("0.00") + "  Hz ";
 								break;
 						}
