@@ -427,8 +427,8 @@ namespace Sunny.UI.Demo
                     DeceiveMessageList.Items[1].SubItems[1].Text = MODBUS.ucRxData[26].ToString("X2") + MODBUS.ucRxData[27].ToString("X2");
 
                     DeceiveMessageList.Items[2].SubItems[1].Text = LANTEDEX1014_W.DeviceIMEI[i];
-                    string DeceiveName = System.Text.Encoding.GetEncoding("GBK").GetString(MODBUS.ucRxData.Skip(28).Take(16).ToArray());
-                    DeceiveMessageList.Items[3].SubItems[1].Text = DeceiveName.ToString();
+                    string deviceName = System.Text.Encoding.GetEncoding("GBK").GetString(MODBUS.ucRxData.Skip(28).Take(16).ToArray());
+                    DeceiveMessageList.Items[3].SubItems[1].Text = deviceName;
 
                     Write_uiDataGridView1_Data(0, 2, DeceiveMessageList.Items[2].SubItems[1].Text);
                     Write_uiDataGridView1_Data(1, 2, DeceiveMessageList.Items[1].SubItems[1].Text);

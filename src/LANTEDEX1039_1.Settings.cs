@@ -183,19 +183,19 @@ namespace Sunny.UI.Demo
         {
             // The byte order from second to year matches what uiSymbolButton12 reads from register
             // 208.
-            byte[] temp_second = new byte[6];
-            temp_second[0] = (byte)uiDatetimePicker1.Value.Second;
-            temp_second[1] = (byte)uiDatetimePicker1.Value.Minute;
-            temp_second[2] = (byte)uiDatetimePicker1.Value.Hour;
-            temp_second[3] = (byte)uiDatetimePicker1.Value.Day;
-            temp_second[4] = (byte)uiDatetimePicker1.Value.Month;
+            byte[] clock = new byte[6];
+            clock[0] = (byte)uiDatetimePicker1.Value.Second;
+            clock[1] = (byte)uiDatetimePicker1.Value.Minute;
+            clock[2] = (byte)uiDatetimePicker1.Value.Hour;
+            clock[3] = (byte)uiDatetimePicker1.Value.Day;
+            clock[4] = (byte)uiDatetimePicker1.Value.Month;
             // This is the reverse of the 2000 offset used on read: years 2000 to 2255 map to 0 to
             // 255.
-            temp_second[5] = (byte)(uiDatetimePicker1.Value.Year % 2000);
+            clock[5] = (byte)(uiDatetimePicker1.Value.Year % 2000);
 
             if (GlobalData.ControlFlag_RS485)
             {
-                if (CommonRes.Wrtie_10(MODBUS.Deceice, 16, 208, 3, temp_second, 1000) == false)
+                if (CommonRes.Wrtie_10(MODBUS.Deceice, 16, 208, 3, clock, 1000) == false)
                 {
                     this.ShowErrorTip("修改失败");
                     return;
@@ -207,7 +207,7 @@ namespace Sunny.UI.Demo
                 // The 4G frame is sub-command 0x01 (set, where 0x02 reads on the same channel
                 // 4098) followed by the 6 time bytes, 7 bytes in all.
                 s4G.BUFF[0] = 1;
-                Array.Copy(temp_second, 0, s4G.BUFF, 1, temp_second.Length);
+                Array.Copy(clock, 0, s4G.BUFF, 1, clock.Length);
                 s4G.SendData(4098, s4G.BUFF, 7);
             }
         }

@@ -410,50 +410,50 @@ namespace Sunny.UI.Demo
                     s4G.ReceiveFunc = 0;
                     if (s4G.ucReceiveData[0] == 0x02) //成功
                     {
-                        int iear = 2000 + s4G.ucReceiveData[6];
-                        int moth = s4G.ucReceiveData[5];
-                        int data = s4G.ucReceiveData[4];
-                        if (moth == 0 || moth > 12 || data == 0 || data > DateTime.DaysInMonth(iear, moth))
+                        int year = 2000 + s4G.ucReceiveData[6];
+                        int month = s4G.ucReceiveData[5];
+                        int day = s4G.ucReceiveData[4];
+                        if (month == 0 || month > 12 || day == 0 || day > DateTime.DaysInMonth(year, month))
                         {
-                            moth = 1;
-                            data = 1;
+                            month = 1;
+                            day = 1;
                         }
-                        int icon = s4G.ucReceiveData[3];
-                        int fen = s4G.ucReceiveData[2];
-                        int miao = s4G.ucReceiveData[1];
-                        if (icon > 23 || fen > 59 || miao > 59)
+                        int hour = s4G.ucReceiveData[3];
+                        int minute = s4G.ucReceiveData[2];
+                        int second = s4G.ucReceiveData[1];
+                        if (hour > 23 || minute > 59 || second > 59)
                         {
-                            icon = 0;
-                            fen = 0;
-                            miao = 0;
+                            hour = 0;
+                            minute = 0;
+                            second = 0;
                         }
                         ShowSuccessTip("获取成功");
-                        uiDatetimePicker1.Value = new DateTime(iear, moth, data, icon, fen, miao);
+                        uiDatetimePicker1.Value = new DateTime(year, month, day, hour, minute, second);
                     }
                     break;
                 case 0x9002:
                     s4G.ReceiveFunc = 0;
                     if (s4G.ucReceiveData[0] == 0x02) //成功
                     {
-                        int iear = 2000 + s4G.ucReceiveData[6];
-                        int moth = s4G.ucReceiveData[5];
-                        int data = s4G.ucReceiveData[4];
-                        if (moth == 0 || moth > 12 || data == 0 || data > DateTime.DaysInMonth(iear, moth))
+                        int year = 2000 + s4G.ucReceiveData[6];
+                        int month = s4G.ucReceiveData[5];
+                        int day = s4G.ucReceiveData[4];
+                        if (month == 0 || month > 12 || day == 0 || day > DateTime.DaysInMonth(year, month))
                         {
-                            moth = 1;
-                            data = 1;
+                            month = 1;
+                            day = 1;
                         }
-                        int icon = s4G.ucReceiveData[3];
-                        int fen = s4G.ucReceiveData[2];
-                        int miao = s4G.ucReceiveData[1];
-                        if (icon > 23 || fen > 59 || miao > 59)
+                        int hour = s4G.ucReceiveData[3];
+                        int minute = s4G.ucReceiveData[2];
+                        int second = s4G.ucReceiveData[1];
+                        if (hour > 23 || minute > 59 || second > 59)
                         {
-                            icon = 0;
-                            fen = 0;
-                            miao = 0;
+                            hour = 0;
+                            minute = 0;
+                            second = 0;
                         }
                         ShowSuccessTip("获取成功");
-                        uiDatetimePicker1.Value = new DateTime(iear, moth, data, icon, fen, miao);
+                        uiDatetimePicker1.Value = new DateTime(year, month, day, hour, minute, second);
                     }
                     break;
                 case 0x9004:    //服务器参数

@@ -728,9 +728,9 @@ namespace Sunny.UI.Demo
         private bool Write_uiDataGridView3(int Index, byte[] Data)
         {
             int time_day;
-            int time_mouth;
+            int time_month;
             int time_year;
-            int time_sendce;
+            int time_second;
             int time_min;
             int time_hour;
             // A channel outside 1..27 marks the end of the log. The method returns before touching
@@ -741,17 +741,17 @@ namespace Sunny.UI.Demo
             }
             uiDataGridView3.Rows[Index].Cells[0].Value = (Index + 1).ToString();
             time_year = (int)Data[5];
-            time_mouth = (int)Data[4];
+            time_month = (int)Data[4];
             time_day = (int)Data[3];
             time_hour = (int)Data[2];
             time_min = (int)Data[1];
-            time_sendce = (int)Data[0];
+            time_second = (int)Data[0];
 
 
 
 
             // Shown as yy/MM/dd HH:mm.ss with two digits each, e.g. 24/03/07 09:05.30.
-            uiDataGridView3.Rows[Index].Cells[1].Value = time_year.ToString("00") + "/" + time_mouth.ToString("00") + "/" + time_day.ToString("00") + " " + time_hour.ToString("00") + ":" + time_min.ToString("00") + "." + time_sendce.ToString("00");
+            uiDataGridView3.Rows[Index].Cells[1].Value = time_year.ToString("00") + "/" + time_month.ToString("00") + "/" + time_day.ToString("00") + " " + time_hour.ToString("00") + ":" + time_min.ToString("00") + "." + time_second.ToString("00");
             uiDataGridView3.Rows[Index].Cells[2].Value = Data[6].ToString();
             // Channels 1..24 are current channels and 25..27 are voltage channels, so the same
             // byte picks both the fault text and the unit below.

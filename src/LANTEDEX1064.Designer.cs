@@ -441,17 +441,17 @@ namespace Sunny.UI.Demo
         }
         private void IOWrite(ushort Addr)
         {
-            ushort getdat = 0;
+            ushort bits = 0;
 
             for (int i1 = 0; i1 < 12; i1++)
             {
                 if (uiCheckBoxGroup3[i1] == true)
                 {
-                    getdat |= (ushort)Math.Pow(2, i1);
+                    bits |= (ushort)Math.Pow(2, i1);
                 }
             }
 
-            Sunny.UI.ClassA.MODBUS.U16T0Array(getdat, Sunny.UI.ClassA.MODBUS.ucTxData, 0);
+            Sunny.UI.ClassA.MODBUS.U16T0Array(bits, Sunny.UI.ClassA.MODBUS.ucTxData, 0);
             if (FCommon1.CommonRes.Wrtie_10(Sunny.UI.ClassA.MODBUS.Deceice, 0x10, Addr, 0x1, Sunny.UI.ClassA.MODBUS.ucTxData, 1000) == false)
             {
                 ShowErrorTip("修改失败", 1000);

@@ -19,13 +19,13 @@ namespace Sunny.UI.Demo
             byte[] txdata = MODBUS.StringToByte(uiTextBox2.Text);
             // Rounds the byte count up to whole 16-bit registers, so 5 bytes give 3 and empty text
             // gives 0.
-            ushort _wordaddress = (ushort)((txdata.Length / 2) + (txdata.Length % 2 == 0 ? 0 : 1));       //写入通讯数据数量
+            ushort _wordCount = (ushort)((txdata.Length / 2) + (txdata.Length % 2 == 0 ? 0 : 1));       //写入通讯数据数量
             Array.Copy(txdata, 0, MODBUS.ucTxData, 0, txdata.Length);
             MODBUS.ucTxData[txdata.Length] = 0;
             //串口指令发送
             if (GlobalData.ControlFlag_RS485)
             {
-                if (!CommonRes.Wrtie_10(MODBUS.Deceice, 0x10, 0x01a1, _wordaddress, MODBUS.ucTxData, 1000))
+                if (!CommonRes.Wrtie_10(MODBUS.Deceice, 0x10, 0x01a1, _wordCount, MODBUS.ucTxData, 1000))
                 {
                     ShowErrorTip("修改失败");
                 }
@@ -38,7 +38,7 @@ namespace Sunny.UI.Demo
             {
                 // With no bytes to store, the cellular path sends the 0x03 command with no payload
                 // instead of a save.
-                if (_wordaddress == 0)   //无数据可删除 
+                if (_wordCount == 0)   //无数据可删除 
                 {
                     s4G.BUFF[0] = 0x03;
                     s4G.BUFF[1] = 0x03;
@@ -60,13 +60,13 @@ namespace Sunny.UI.Demo
         private void uiSymbolButton5_Click_1(object sender, EventArgs e)
         {
             byte[] txdata = MODBUS.StringToByte(uiTextBox3.Text);
-            ushort _wordaddress = (ushort)((txdata.Length / 2) + (txdata.Length % 2 == 0 ? 0 : 1));       //写入通讯数据数量
+            ushort _wordCount = (ushort)((txdata.Length / 2) + (txdata.Length % 2 == 0 ? 0 : 1));       //写入通讯数据数量
             Array.Copy(txdata, 0, MODBUS.ucTxData, 0, txdata.Length);
             MODBUS.ucTxData[txdata.Length] = 0;
             //串口指令发送
             if (GlobalData.ControlFlag_RS485)
             {
-                if (!CommonRes.Wrtie_10(MODBUS.Deceice, 0x10, 0x01ba, _wordaddress, MODBUS.ucTxData, 1000))
+                if (!CommonRes.Wrtie_10(MODBUS.Deceice, 0x10, 0x01ba, _wordCount, MODBUS.ucTxData, 1000))
                 {
                     ShowErrorTip("修改失败");
                 }
@@ -77,7 +77,7 @@ namespace Sunny.UI.Demo
             }
             else
             {
-                if (_wordaddress == 0)   //无数据可删除 
+                if (_wordCount == 0)   //无数据可删除 
                 {
                     s4G.BUFF[0] = 0x03;
                     s4G.BUFF[1] = 0x04;
@@ -97,13 +97,13 @@ namespace Sunny.UI.Demo
         private void uiSymbolButton4_Click_1(object sender, EventArgs e)
         {
             byte[] txdata = MODBUS.StringToByte(uiTextBox4.Text);
-            ushort _wordaddress = (ushort)((txdata.Length / 2) + (txdata.Length % 2 == 0 ? 0 : 1));       //写入通讯数据数量
+            ushort _wordCount = (ushort)((txdata.Length / 2) + (txdata.Length % 2 == 0 ? 0 : 1));       //写入通讯数据数量
             Array.Copy(txdata, 0, MODBUS.ucTxData, 0, txdata.Length);
             MODBUS.ucTxData[txdata.Length] = 0;
             //串口指令发送
             if (GlobalData.ControlFlag_RS485)
             {
-                if (!CommonRes.Wrtie_10(MODBUS.Deceice, 0x10, 0x01d3, _wordaddress, MODBUS.ucTxData, 1000))
+                if (!CommonRes.Wrtie_10(MODBUS.Deceice, 0x10, 0x01d3, _wordCount, MODBUS.ucTxData, 1000))
                 {
                     ShowErrorTip("修改失败");
                 }
@@ -114,7 +114,7 @@ namespace Sunny.UI.Demo
             }
             else
             {
-                if (_wordaddress == 0)   //无数据可删除 
+                if (_wordCount == 0)   //无数据可删除 
                 {
                     s4G.BUFF[0] = 0x03;
                     s4G.BUFF[1] = 0x05;
@@ -159,13 +159,13 @@ namespace Sunny.UI.Demo
                         // 2000.
                         int _year = 2000 + MODBUS.ucRxData[8];
                         int _month = MODBUS.ucRxData[7];
-                        int _date = MODBUS.ucRxData[6];
+                        int _day = MODBUS.ucRxData[6];
                         // A month or day out of range would make the DateTime constructor throw, so
                         // either being out of range resets the date to 1 January.
-                        if (_month == 0 || _month > 12 || _date == 0 || _date > DateTime.DaysInMonth(_year, _month))
+                        if (_month == 0 || _month > 12 || _day == 0 || _day > DateTime.DaysInMonth(_year, _month))
                         {
                             _month = 1;
-                            _date = 1;
+                            _day = 1;
                         }
                         int _hour = MODBUS.ucRxData[5];
                         int _minute = MODBUS.ucRxData[4];
@@ -179,7 +179,7 @@ namespace Sunny.UI.Demo
                             _second = 0;
                         }
                         ShowSuccessTip("获取成功");
-                        uiDatetimePicker1.Value = new DateTime(_year, _month, _date, _hour, _minute, _second);
+                        uiDatetimePicker1.Value = new DateTime(_year, _month, _day, _hour, _minute, _second);
                     }
                 }
             }

@@ -277,14 +277,14 @@ namespace Sunny.UI.Demo
 						d.Column2 = ClassA.s4G.IMEI;
 						d.Column3 = ClassA.s4G.ucReceiveData[m].ToString("0");
 						d.Column4 = ClassA.s4G.ucReceiveData[1+m] == 0x01 ? "在线" : "离线";
-                        ushort MasterFunc = (ushort)((ClassA.s4G.ucReceiveData[2+ m] << 8) | ClassA.s4G.ucReceiveData[3 + m]);
-                        d.Column5 = MasterFunc.ToString("X2");
+                        ushort model = (ushort)((ClassA.s4G.ucReceiveData[2+ m] << 8) | ClassA.s4G.ucReceiveData[3 + m]);
+                        d.Column5 = model.ToString("X2");
 						d.Column6 = ClassA.s4G.ucReceiveData[4 + m].ToString("X2") + ClassA.s4G.ucReceiveData[5 + m].ToString("X2");
-                        ushort CmdFunc = (ushort)((ClassA.s4G.ucReceiveData[6 + m] << 8) | ClassA.s4G.ucReceiveData[7 + m]);
-						d.Column7 = "0x"+  CmdFunc.ToString("X2"); 
+                        ushort leng = (ushort)((ClassA.s4G.ucReceiveData[6 + m] << 8) | ClassA.s4G.ucReceiveData[7 + m]);
+						d.Column7 = "0x"+  leng.ToString("X2"); 
                         String str = "";
 
-						switch (MasterFunc)
+						switch (model)
 						{
 							case 0x1039:   //读数据
 								float Dat = (float)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 8 + m) / 100;           //LANTEDEX339_3T 相电压
@@ -453,7 +453,7 @@ namespace Sunny.UI.Demo
 								str += " 2路频率：" + Dat.ToString("0.00") + "  Hz ";
 								break;
 						}
-                        m = m + CmdFunc * 2 + 8;
+                        m = m + leng * 2 + 8;
 						d.Column8 = str;
 						datas.Add(d);
 

@@ -250,8 +250,8 @@ namespace Sunny.UI.Demo
             int i = 0;
             int j = 0;
             int k = 0;
-            ushort FFloat = 0;
-            uint LargeInt = 0;
+            ushort raw = 0;
+            uint raw32 = 0;
 
             if (GlobalData.ControlFlag_RS485)
             {
@@ -301,64 +301,64 @@ namespace Sunny.UI.Demo
                         // Currents are sign-magnitude, not two's complement. Bit 15 is the sign
                         // and the low 15 bits are milliamps. For example, 0x85DC has sign set and
                         // magnitude 1500, so it shows as "-1.500 A".
-                        FFloat = MODBUS.ArrayToUInt16(MODBUS.ucRxData, 3 + i * 2);
-                        uiDataGridView2.Rows[0].Cells[1 + i * 2].Value = (((FFloat & 0x8000) == 0x8000) ? "-" : "") + (((FFloat & 0x7fff) / 1000.0)).ToString("0.000") + " A";
+                        raw = MODBUS.ArrayToUInt16(MODBUS.ucRxData, 3 + i * 2);
+                        uiDataGridView2.Rows[0].Cells[1 + i * 2].Value = (((raw & 0x8000) == 0x8000) ? "-" : "") + (((raw & 0x7fff) / 1000.0)).ToString("0.000") + " A";
                         // The cache stores the same signed value numerically in columns 3..5, so a
                         // chart sees negative current as below zero.
-                        CacheData[Ebuffindex, i + 3] = (float)(((FFloat & 0x8000) == 0x8000) ? 0 - ((FFloat & 0x7fff) / 1000.0) : ((FFloat & 0x7fff) / 1000.0));
+                        CacheData[Ebuffindex, i + 3] = (float)(((raw & 0x8000) == 0x8000) ? 0 - ((raw & 0x7fff) / 1000.0) : ((raw & 0x7fff) / 1000.0));
                     }
                     for (i = 0; i < 3; i++)
                     {
-                        FFloat = MODBUS.ArrayToUInt16(MODBUS.ucRxData, 9 + i * 2);
+                        raw = MODBUS.ArrayToUInt16(MODBUS.ucRxData, 9 + i * 2);
                         // Current-to-current angles, in hundredths of a degree and unsigned.
-                        uiDataGridView2.Rows[1].Cells[1 + i * 2].Value = ((FFloat / 100.0)).ToString("0.00") + " °";
+                        uiDataGridView2.Rows[1].Cells[1 + i * 2].Value = ((raw / 100.0)).ToString("0.00") + " °";
                     }
                     for (i = 0; i < 3; i++) 
                     {
-                        FFloat = MODBUS.ArrayToUInt16(MODBUS.ucRxData, 15 + i * 2);
+                        raw = MODBUS.ArrayToUInt16(MODBUS.ucRxData, 15 + i * 2);
                         // Voltage-to-current angle for each phase, in hundredths of a degree.
-                        uiDataGridView2.Rows[2].Cells[1 + i * 2].Value = ((FFloat / 100.0)).ToString("0.00") + " °";
+                        uiDataGridView2.Rows[2].Cells[1 + i * 2].Value = ((raw / 100.0)).ToString("0.00") + " °";
                     }
 
-                    FFloat = MODBUS.ArrayToUInt16(MODBUS.ucRxData, 21);
+                    raw = MODBUS.ArrayToUInt16(MODBUS.ucRxData, 21);
                     // Byte 21 of this block goes to the "Cd" cell as a percentage in hundredths.
-                    uiDataGridView2.Rows[2].Cells[7].Value = ((FFloat / 100.0)).ToString("0.00") + " %";
-                    FFloat = MODBUS.ArrayToUInt16(MODBUS.ucRxData, 23);
+                    uiDataGridView2.Rows[2].Cells[7].Value = ((raw / 100.0)).ToString("0.00") + " %";
+                    raw = MODBUS.ArrayToUInt16(MODBUS.ucRxData, 23);
                     // The neutral current In uses the same sign-magnitude milliamp encoding as the
                     // phase currents; it is charted as "Channel 7" (I1n).
-                    uiDataGridView2.Rows[0].Cells[7].Value = (((FFloat & 0x8000) == 0x8000) ? "-" : "") + (((FFloat & 0x7fff) / 1000.0)).ToString("0.000") + " A";
-                    CacheData[Ebuffindex, 6] = (float)(((FFloat & 0x8000) == 0x8000) ? 0 - ((FFloat & 0x7fff) / 1000.0) : ((FFloat & 0x7fff) / 1000.0));
+                    uiDataGridView2.Rows[0].Cells[7].Value = (((raw & 0x8000) == 0x8000) ? "-" : "") + (((raw & 0x7fff) / 1000.0)).ToString("0.000") + " A";
+                    CacheData[Ebuffindex, 6] = (float)(((raw & 0x8000) == 0x8000) ? 0 - ((raw & 0x7fff) / 1000.0) : ((raw & 0x7fff) / 1000.0));
 
                     for (i = 0; i < 4; i++)
                     {
 
-                        FFloat = MODBUS.ArrayToUInt16(MODBUS.ucRxData, 25 + i * 2);
+                        raw = MODBUS.ArrayToUInt16(MODBUS.ucRxData, 25 + i * 2);
                         // Active power has four registers: phase A, B, C, then total. Each is
                         // sign-magnitude in whole watts, so 0x8064 shows as "-100 W".
-                        uiDataGridView2.Rows[3].Cells[1 + i * 2].Value = (((FFloat & 0x8000) == 0x8000) ? "-" : "") + (((FFloat & 0x7fff) / 1.0)).ToString("") + " W";
+                        uiDataGridView2.Rows[3].Cells[1 + i * 2].Value = (((raw & 0x8000) == 0x8000) ? "-" : "") + (((raw & 0x7fff) / 1.0)).ToString("") + " W";
                     }
                     for (i = 0; i < 4; i++)
                     {
 
-                        FFloat = MODBUS.ArrayToUInt16(MODBUS.ucRxData, 33 + i * 2);
+                        raw = MODBUS.ArrayToUInt16(MODBUS.ucRxData, 33 + i * 2);
                         // Reactive power uses the same layout and encoding as active power, in
                         // var.
-                        uiDataGridView2.Rows[4].Cells[1 + i * 2].Value = (((FFloat & 0x8000) == 0x8000) ? "-" : "") + (((FFloat & 0x7fff) / 1.0)).ToString("") + " Var";
+                        uiDataGridView2.Rows[4].Cells[1 + i * 2].Value = (((raw & 0x8000) == 0x8000) ? "-" : "") + (((raw & 0x7fff) / 1.0)).ToString("") + " Var";
                     }
                     for (i = 0; i < 4; i++)
                     {
 
-                        FFloat = MODBUS.ArrayToUInt16(MODBUS.ucRxData, 41 + i * 2);
+                        raw = MODBUS.ArrayToUInt16(MODBUS.ucRxData, 41 + i * 2);
                         // Apparent power drops bit 15 and never shows a sign, because both
                         // branches of the conditional add an empty string.
-                        uiDataGridView2.Rows[5].Cells[1 + i * 2].Value = (((FFloat & 0x8000) == 0x8000) ? "" : "") + (((FFloat & 0x7fff) / 1.0)).ToString("") + " Va";
+                        uiDataGridView2.Rows[5].Cells[1 + i * 2].Value = (((raw & 0x8000) == 0x8000) ? "" : "") + (((raw & 0x7fff) / 1.0)).ToString("") + " Va";
                     }
                     for (i = 0; i < 4; i++)
                     {
-                        FFloat = MODBUS.ArrayToUInt16(MODBUS.ucRxData, 49 + i * 2);
+                        raw = MODBUS.ArrayToUInt16(MODBUS.ucRxData, 49 + i * 2);
                         // Power factor takes the low 15 bits in thousandths: 950 shows as "0.950".
                         // Any sign bit is discarded.
-                        uiDataGridView2.Rows[6].Cells[1 + i * 2].Value = ((FFloat & 0x7fff) / 1000.0).ToString("0.000") + " " ;
+                        uiDataGridView2.Rows[6].Cells[1 + i * 2].Value = ((raw & 0x7fff) / 1000.0).ToString("0.000") + " " ;
                     }
                     //kWh
                     for (i = 0; i < 8; i++)
@@ -367,26 +367,26 @@ namespace Sunny.UI.Demo
                         // interleave import/export per phase. i%2 picks the row (7 for +, 8 for -)
                         // and i/2 picks the phase column. So i=0 is EPa+ in column 1, i=1 is EPa-
                         // in column 1, and i=2 is EPb+ in column 3.
-                        LargeInt = MODBUS.ArrayToUIn32(MODBUS.ucRxData, 57 + i * 4);
+                        raw32 = MODBUS.ArrayToUIn32(MODBUS.ucRxData, 57 + i * 4);
                         // Counts are hundredths of a kWh: 123456 shows as "1234.56 kWh". Dividing
                         // by 100.0 does the division in double, so large counts lose no digits to
                         // integer division.
-                        uiDataGridView2.Rows[7 + i % 2].Cells[1 + i / 2 * 2].Value = (((LargeInt / 100.0))).ToString("0.00") + " kWh";
+                        uiDataGridView2.Rows[7 + i % 2].Cells[1 + i / 2 * 2].Value = (((raw32 / 100.0))).ToString("0.00") + " kWh";
                     }
                     for (i = 0; i < 8; i++)
                     {
-                        LargeInt = MODBUS.ArrayToUIn32(MODBUS.ucRxData, 89 + i * 4);
+                        raw32 = MODBUS.ArrayToUIn32(MODBUS.ucRxData, 89 + i * 4);
                         // Reactive energy follows the same interleaved +/- layout, starting at
                         // byte 89 (32 bytes after the active block).
-                        uiDataGridView2.Rows[9 + i % 2].Cells[1 + i / 2 * 2].Value = (((LargeInt / 100.0))).ToString("0.00") + " kVarh";
+                        uiDataGridView2.Rows[9 + i % 2].Cells[1 + i / 2 * 2].Value = (((raw32 / 100.0))).ToString("0.00") + " kVarh";
                     }
                     //视在电能
                     for (i = 0; i < 4; i++)
                     {
-                        LargeInt = MODBUS.ArrayToUIn32(MODBUS.ucRxData, 121 + i * 4);
+                        raw32 = MODBUS.ArrayToUIn32(MODBUS.ucRxData, 121 + i * 4);
                         // Apparent energy has one counter per phase plus total, with no +/- split,
                         // so it fills a single row.
-                        uiDataGridView2.Rows[11].Cells[1 + i * 2].Value = (((LargeInt / 100.0))).ToString("0.00") + " kVah";
+                        uiDataGridView2.Rows[11].Cells[1 + i * 2].Value = (((raw32 / 100.0))).ToString("0.00") + " kVah";
                     }
                 }
                 // The third read covers 3 registers from address 216 for the zero-sequence values.

@@ -172,8 +172,8 @@ namespace Sunny.UI.Demo
             }
 
 
-            string abc = uiTextBox6.Text;//获取设备id
-            byte[] buff = Encoding.GetEncoding("gbk").GetBytes(abc);
+            string text = uiTextBox6.Text;//获取设备id
+            byte[] buff = Encoding.GetEncoding("gbk").GetBytes(text);
             Array.Copy(buff, 0, MODBUS.ucTxData, 2, buff.Length);
 
 
@@ -186,8 +186,8 @@ namespace Sunny.UI.Demo
                 MODBUS.ucTxData[19] = 0x00;
             }
 
-            abc = uiTextBox1.Text;
-            string[] temp = abc.Split('.');
+            text = uiTextBox1.Text;
+            string[] temp = text.Split('.');
             if (temp.Length != 4)
             {
                 this.ShowErrorTip("设置设备IP错误");
@@ -198,8 +198,8 @@ namespace Sunny.UI.Demo
             MODBUS.ucTxData[22] = (byte)Convert.ToInt32(temp[2]);
             MODBUS.ucTxData[23] = (byte)Convert.ToInt32(temp[3]);
 
-            abc = uiTextBox2.Text;
-            temp = abc.Split('.');
+            text = uiTextBox2.Text;
+            temp = text.Split('.');
             if (temp.Length != 4)
             {
                 this.ShowErrorTip("设置设备子网掩码错误");
@@ -210,8 +210,8 @@ namespace Sunny.UI.Demo
             MODBUS.ucTxData[26] = (byte)Convert.ToInt32(temp[2]);
             MODBUS.ucTxData[27] = (byte)Convert.ToInt32(temp[3]);
 
-            abc = uiTextBox3.Text;
-            temp = abc.Split('.');
+            text = uiTextBox3.Text;
+            temp = text.Split('.');
             if (temp.Length != 4)
             {
                 this.ShowErrorTip("设置设备网关错误");
@@ -222,8 +222,8 @@ namespace Sunny.UI.Demo
             MODBUS.ucTxData[30] = (byte)Convert.ToInt32(temp[2]);
             MODBUS.ucTxData[31] = (byte)Convert.ToInt32(temp[3]);
 
-            abc = uiTextBox4.Text;
-            string[] mac = abc.Split(' ');
+            text = uiTextBox4.Text;
+            string[] mac = text.Split(' ');
             if (mac.Length != 6)
             {
                 this.ShowErrorTip("MAC 错误");
@@ -238,16 +238,16 @@ namespace Sunny.UI.Demo
             MODBUS.ucTxData[37] = (byte)Convert.ToInt32(mac[5], 16);
 
 
-            abc = uiTextBox10.Text;
-            UInt16 d = (UInt16)Convert.ToInt32(abc);
+            text = uiTextBox10.Text;
+            UInt16 d = (UInt16)Convert.ToInt32(text);
             MODBUS.U16T0Array(d, MODBUS.ucTxData, 38);
 
-            abc = uiTextBox5.Text.Trim();
-            byte[] buf = Encoding.GetEncoding("GBK").GetBytes(abc);
+            text = uiTextBox5.Text.Trim();
+            byte[] buf = Encoding.GetEncoding("GBK").GetBytes(text);
             Array.Copy(buf, 0, MODBUS.ucTxData, 40, buf.Length);
 
-            abc = uiTextBox9.Text;
-            d = (UInt16)Convert.ToInt32(abc);
+            text = uiTextBox9.Text;
+            d = (UInt16)Convert.ToInt32(text);
             MODBUS.U16T0Array(d, MODBUS.ucTxData, 72);
 
             d = (UInt16)uiIntegerUpDown2.Value;
