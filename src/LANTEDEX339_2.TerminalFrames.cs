@@ -565,7 +565,7 @@ namespace Sunny.UI.Demo
                             case 0x1039:
                                 value = (float)(MODBUS.ArrayToUInt16(s4G.ucReceiveData, 8 + j) / 100.0);
                                 str = " 电压：" + value.ToString("0.00") + " V ";
-                                UInt16 zxI = (UInt16)MODBUS.ArrayToUInt16(s4G.ucReceiveData, 10 + j);
+                                UInt16 zxI = MODBUS.ArrayToUInt16(s4G.ucReceiveData, 10 + j);
                                 // Current is in sign-magnitude form. Bit 15 is the sign and the
                                 // low 15 bits, divided by 100, are the size. So 0x8064 gives -1.00
                                 // A and 0x0064 gives 1.00 A.
@@ -581,7 +581,7 @@ namespace Sunny.UI.Demo
                                 
                                 
                                 // Power is taken as the raw register in watts, with no scaling.
-                                value = (UInt16)MODBUS.ArrayToUInt16(s4G.ucReceiveData, 12 + j);
+                                value = MODBUS.ArrayToUInt16(s4G.ucReceiveData, 12 + j);
                                 str += " 功率：" + value.ToString() + " W ";
                                 value = (float)(MODBUS.ArrayToUIn32(s4G.ucReceiveData, 14 + j) / 100.0);
                                 str += " 正向电能：" + value.ToString("0.00") + " kWh ";
@@ -601,7 +601,7 @@ namespace Sunny.UI.Demo
                                 str = " 电压：" + value.ToString("0.00") + " V ";
                                 value = (float)(MODBUS.ArrayToUInt16(s4G.ucReceiveData, 10 + j) / 100.0);
                                 str += " 电流：" + value.ToString("0.000") + " A ";
-                                value = (UInt16)MODBUS.ArrayToUInt16(s4G.ucReceiveData, 12 + j);
+                                value = MODBUS.ArrayToUInt16(s4G.ucReceiveData, 12 + j);
                                 str += " 功率：" + value.ToString() + " W ";
                                 // This energy count is divided by 3200, so a raw value of 6400
                                 // shows as 2.000 kWh.
@@ -619,7 +619,7 @@ namespace Sunny.UI.Demo
                                 str = " 1路电压：" + value.ToString("0.00") + " V ";
                                 value = (float)(MODBUS.ArrayToUInt16(s4G.ucReceiveData, 10 + j) / 100.0);
                                 str += " 1路电流：" + value.ToString("0.000") + " A ";
-                                value = (UInt16)MODBUS.ArrayToUInt16(s4G.ucReceiveData, 12 + j);
+                                value = MODBUS.ArrayToUInt16(s4G.ucReceiveData, 12 + j);
                                 str += " 1路有功功率：" + value.ToString() + " W ";
                                 value = (float)(MODBUS.ArrayToUIn32(s4G.ucReceiveData, 14 + j) / 100.0);
                                 str += " 1路有功电能：" + value.ToString("0.00") + " kWh ";
@@ -631,7 +631,7 @@ namespace Sunny.UI.Demo
                                 str += " 2路电压：" + value.ToString("0.00") + " V ";
                                 value = (float)(MODBUS.ArrayToUInt16(s4G.ucReceiveData, 24 + j) / 100.0);
                                 str += " 2路电流：" + value.ToString("0.000") + " A ";
-                                value = (UInt16)MODBUS.ArrayToUInt16(s4G.ucReceiveData, 26 + j);
+                                value = MODBUS.ArrayToUInt16(s4G.ucReceiveData, 26 + j);
                                 str += " 2路有功功率：" + value.ToString() + " W ";
                                 value = (float)(MODBUS.ArrayToUIn32(s4G.ucReceiveData, 28 + j) / 100.0);
                                 str += " 2路有功电能：" + value.ToString("0.00") + " kWh ";
@@ -646,7 +646,7 @@ namespace Sunny.UI.Demo
                                 str = " 电压：" + value.ToString("0.00") + " V ";
                                 value = (float)(MODBUS.ArrayToUInt16(s4G.ucReceiveData, 10 + j) / 1000.0);
                                 str += " 电流：" + value.ToString("0.000") + " A ";
-                                value = (UInt16)MODBUS.ArrayToUInt16(s4G.ucReceiveData, 12 + j);
+                                value = MODBUS.ArrayToUInt16(s4G.ucReceiveData, 12 + j);
                                 str += " 有功功率：" + value.ToString() + " W ";
                                 value = (float)(MODBUS.ArrayToUIn32(s4G.ucReceiveData, 14 + j) / 3200.0);
                                 str += " 正向有功电能：" + value.ToString("0.00") + " kWh ";
@@ -658,7 +658,7 @@ namespace Sunny.UI.Demo
                                 // reverse label, and any other value shows forward.
                                 if (s4G.ucReceiveData[24 + j] == 1)
                                 {
-                                    str += (string)("反向");
+                                    str += "反向";
                                 }
                                 else
                                 {
@@ -672,7 +672,7 @@ namespace Sunny.UI.Demo
                                 str = " A路电压：" + value.ToString("0.00") + " V ";
                                 value = (float)(MODBUS.ArrayToUInt16(s4G.ucReceiveData, 10 + j) / 100.0);
                                 str += " A路电流：" + value.ToString("0.000") + " A ";
-                                value = (UInt16)MODBUS.ArrayToUInt16(s4G.ucReceiveData, 12 + j);
+                                value = MODBUS.ArrayToUInt16(s4G.ucReceiveData, 12 + j);
                                 str += " A路有功功率：" + value.ToString() + " W ";
                                 // This device type divides energy by 800, so a raw value of 800
                                 // shows as 1.00 kWh.
@@ -688,7 +688,7 @@ namespace Sunny.UI.Demo
                                 str = " 电压：" + value.ToString("0.00") + " V ";
                                 value = (float)(MODBUS.ArrayToUInt16(s4G.ucReceiveData, 10 + j) / 100.0);
                                 str += " 电流：" + value.ToString("0.00") + " A ";
-                                value = (UInt16)MODBUS.ArrayToUInt16(s4G.ucReceiveData, 12 + j);
+                                value = MODBUS.ArrayToUInt16(s4G.ucReceiveData, 12 + j);
                                 str += " 功率：" + value.ToString() + " W ";
 
                                 value = (float)(MODBUS.ArrayToUInt16(s4G.ucReceiveData, 14 + j) / 1000.0);
@@ -699,7 +699,7 @@ namespace Sunny.UI.Demo
                                 str += " 频率：" + value.ToString("0.00") + "  Hz ";
                                 // The switch state sits at offset 24, after the alarm word at 22.
                                 // Only 0 and 1 add text, so any other value shows nothing.
-                                value = (UInt16)MODBUS.ArrayToUInt16(s4G.ucReceiveData, 24 + j);
+                                value = MODBUS.ArrayToUInt16(s4G.ucReceiveData, 24 + j);
 
                                 if (value == 0)
                                 {
@@ -713,7 +713,7 @@ namespace Sunny.UI.Demo
                                 // Alarm bits 0, 1 and 2 each add one label, and more than one can
                                 // appear. If only other bits are set, neither an alarm nor the
                                 // normal label is shown.
-                                UInt16 alarm = (UInt16)MODBUS.ArrayToUInt16(s4G.ucReceiveData, 22 + j);
+                                UInt16 alarm = MODBUS.ArrayToUInt16(s4G.ucReceiveData, 22 + j);
                                 if ((alarm & 0x01) == 0x01)
                                 {
                                     str += " 过压 ";
@@ -740,7 +740,7 @@ namespace Sunny.UI.Demo
                                 str = " 1路电压：" + value.ToString("0.00") + " V ";
                                 value = (float)(MODBUS.ArrayToUInt16(s4G.ucReceiveData, 10 + j) / 1000.0);
                                 str += " 1路电流：" + value.ToString("0.000") + " A ";
-                                value = (UInt16)MODBUS.ArrayToUInt16(s4G.ucReceiveData, 12 + j);
+                                value = MODBUS.ArrayToUInt16(s4G.ucReceiveData, 12 + j);
                                 str += " 1路有功功率：" + value.ToString() + " W ";
                                 value = (float)(MODBUS.ArrayToUIn32(s4G.ucReceiveData, 14 + j) / 100.0);
                                 str += " 1路有功电能：" + value.ToString("0.00") + " kWh ";
@@ -752,7 +752,7 @@ namespace Sunny.UI.Demo
                                 str += " 2路电压：" + value.ToString("0.00") + " V ";
                                 value = (float)(MODBUS.ArrayToUInt16(s4G.ucReceiveData, 24 + j) / 100.0);
                                 str += " 2路电流：" + value.ToString("0.000") + " A ";
-                                value = (UInt16)MODBUS.ArrayToUInt16(s4G.ucReceiveData, 26 + j);
+                                value = MODBUS.ArrayToUInt16(s4G.ucReceiveData, 26 + j);
                                 str += " 2路有功功率：" + value.ToString() + " W ";
                                 value = (float)(MODBUS.ArrayToUIn32(s4G.ucReceiveData, 28 + j) / 100.0);
                                 str += " 2路有功电能：" + value.ToString("0.00") + " kWh ";

@@ -76,32 +76,32 @@ namespace Sunny.UI.Demo
                         // Each value is a 16-bit word at the given byte offset divided by a fixed
                         // scale, so a raw 22050 over 100 is 220.50. Columns 0-2 come from bytes
                         // 0-5. Column 3 is not written by this frame.
-                        CacheData[Ebuffindex, i] = (float)((double)((float)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, i * 2)) / 100);
+                        CacheData[Ebuffindex, i] = (float)(ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, i * 2) / 100.0);
                     }
                     for (i = 0; i < 3; i++)
                     {
-                        CacheData[Ebuffindex, 4 + i] = (float)((double)((float)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 6 + i * 2)) / 100);
+                        CacheData[Ebuffindex, 4 + i] = (float)(ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 6 + i * 2) / 100.0);
                     }
                     // Column 7 uses a finer scale: raw 1234 over 10000 is 0.1234.
-                    CacheData[Ebuffindex, 7] = (float)((double)((float)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 12)) / 10000);
+                    CacheData[Ebuffindex, 7] = (float)(ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 12) / 10000.0);
                     for (i = 0; i < 12; i++)
                     {
-                        CacheData[Ebuffindex, i + 8] = (float)((double)((float)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 14 + i * 2)) / 100);
+                        CacheData[Ebuffindex, i + 8] = (float)(ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 14 + i * 2) / 100.0);
                     }
                     for (i = 0; i < 4; i++)
                     {
-                        CacheData[Ebuffindex, i + 8 + 12] = (float)((double)((float)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 38 + i * 2)) / 1000);
+                        CacheData[Ebuffindex, i + 8 + 12] = (float)(ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 38 + i * 2) / 1000.0);
                     }
                     for (i = 0; i < 12; i++)
                     {
                         // Columns 24-35 are 32-bit values, so the offset steps by 4 from byte 46
                         // up to 90.
-                        CacheData[Ebuffindex, i + 8 + 12 + 4] = (float)((double)((float)ClassA.MODBUS.ArrayToUIn32(ClassA.s4G.ucReceiveData, 46 + i * 4)) / 100);
+                        CacheData[Ebuffindex, i + 8 + 12 + 4] = (float)((float)ClassA.MODBUS.ArrayToUIn32(ClassA.s4G.ucReceiveData, 46 + i * 4) / 100.0);
                     }
                     for (i = 0; i < 4; i++)
                     {
                         // All four columns 36-39 read the same word at byte 94.
-                        CacheData[Ebuffindex, i + 8 + 12 + 4 + 12] = (float)((double)((float)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 94)) / 100);
+                        CacheData[Ebuffindex, i + 8 + 12 + 4 + 12] = (float)(ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 94) / 100.0);
                     }
 
                     //更新界面
@@ -170,10 +170,10 @@ namespace Sunny.UI.Demo
                         switch (model)
                         {
                             case 4153:
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 8 + n);
-                                str = " 电压：" + ((float)rdata / (float)100).ToString("0.00") + " V ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 8 + n);
+                                str = " 电压：" + (rdata / 100f).ToString("0.00") + " V ";
 
-                                rdata2 = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 10 + n);
+                                rdata2 = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 10 + n);
                                 float current;
                                 // Bit 15 is a sign flag and bits 0-14 the magnitude, not two's
                                 // complement. 0x8064 gives -1.00 A, and 0x0064 gives 1.00 A.
@@ -187,155 +187,155 @@ namespace Sunny.UI.Demo
                                 }
                                 str += " 电流：" + current.ToString("0.00") + " A ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 12 + n);
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 12 + n);
                                 str += " 功率：" + ((float)rdata).ToString() + " W ";
 
-                                rdata = (uint)ClassA.MODBUS.ArrayToUIn32(ClassA.s4G.ucReceiveData, 14 + n);
-                                str += " 正向电能：" + ((float)rdata / (float)100).ToString("0.00")+ " kWh ";
+                                rdata = ClassA.MODBUS.ArrayToUIn32(ClassA.s4G.ucReceiveData, 14 + n);
+                                str += " 正向电能：" + (rdata / 100f).ToString("0.00")+ " kWh ";
 
-                                rdata = (uint)ClassA.MODBUS.ArrayToUIn32(ClassA.s4G.ucReceiveData, 18 + n);
-                                str += " 反向电能：" + ((float)rdata / (float)100).ToString("0.00") + " kWh ";
+                                rdata = ClassA.MODBUS.ArrayToUIn32(ClassA.s4G.ucReceiveData, 18 + n);
+                                str += " 反向电能：" + (rdata / 100f).ToString("0.00") + " kWh ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 22 + n);
-                                str += " 功率因数：" + ((float)rdata / (float)1000).ToString("0.000") + "  ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 22 + n);
+                                str += " 功率因数：" + (rdata / 1000f).ToString("0.000") + "  ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 24 + n);
-                                str += " 频率：" + ((float)rdata / (float)100).ToString("0.00") + "  Hz ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 24 + n);
+                                str += " 频率：" + (rdata / 100f).ToString("0.00") + "  Hz ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 26 + n);
-                                str += " 漏电流：" + ((float)rdata / (float)10000).ToString("0.0000") + "  A ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 26 + n);
+                                str += " 漏电流：" + (rdata / 10000f).ToString("0.0000") + "  A ";
                                 break;
                             case 529:
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 8 + n);
-                                str = " 电压：" + ((float)rdata / (float)100).ToString("0.00") + " V ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 8 + n);
+                                str = " 电压：" + (rdata / 100f).ToString("0.00") + " V ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 10 + n);
-                                str += " 电流：" + ((float)rdata / (float)100).ToString("0.000") + " A ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 10 + n);
+                                str += " 电流：" + (rdata / 100f).ToString("0.000") + " A ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 12 + n);
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 12 + n);
                                 str += " 功率：" + ((float)rdata).ToString() + " W ";
 
-                                rdata = (uint)ClassA.MODBUS.ArrayToUIn32(ClassA.s4G.ucReceiveData, 14 + n);
+                                rdata = ClassA.MODBUS.ArrayToUIn32(ClassA.s4G.ucReceiveData, 14 + n);
                                 // This model's energy count is divided by 3200, not 100: a raw
                                 // 32000 is 10.000 kWh.
-                                str += " 电能：" + ((float)rdata / (float)3200).ToString("0.000") + " kWh ";
+                                str += " 电能：" + (rdata / 3200f).ToString("0.000") + " kWh ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 18 + n);
-                                str += " 功率因数：" + ((float)rdata / (float)1000).ToString("0.000") + "  ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 18 + n);
+                                str += " 功率因数：" + (rdata / 1000f).ToString("0.000") + "  ";
 
-                                rdata = (uint)ClassA.MODBUS.ArrayToUIn32(ClassA.s4G.ucReceiveData, 20 + n);
-                                str += " CO2：" + ((float)rdata / (float)1000).ToString("0.000") + " kg ";
+                                rdata = ClassA.MODBUS.ArrayToUIn32(ClassA.s4G.ucReceiveData, 20 + n);
+                                str += " CO2：" + (rdata / 1000f).ToString("0.000") + " kg ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 24 + n);
-                                str += " 频率：" + ((float)rdata / (float)100).ToString("0.00") + "  Hz ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 24 + n);
+                                str += " 频率：" + (rdata / 100f).ToString("0.00") + "  Hz ";
                                 break;
                             case 312:
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 8 + n);
-                                str = " 1路电压：" + ((float)rdata / (float)100).ToString("0.00") + " V ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 8 + n);
+                                str = " 1路电压：" + (rdata / 100f).ToString("0.00") + " V ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 10 + n);
-                                str += " 1路电流：" + ((float)rdata / (float)100).ToString("0.000") + " A ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 10 + n);
+                                str += " 1路电流：" + (rdata / 100f).ToString("0.000") + " A ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 12 + n);
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 12 + n);
                                 str += " 1路有功功率：" + ((float)rdata).ToString() + " W ";
 
-                                rdata = (uint)ClassA.MODBUS.ArrayToUIn32(ClassA.s4G.ucReceiveData, 14 + n);
-                                str += " 1路有功电能：" + ((float)rdata / (float)100).ToString("0.00") + " kWh ";
+                                rdata = ClassA.MODBUS.ArrayToUIn32(ClassA.s4G.ucReceiveData, 14 + n);
+                                str += " 1路有功电能：" + (rdata / 100f).ToString("0.00") + " kWh ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 18 + n);
-                                str += " 1路功率因数：" + ((float)rdata / (float)1000).ToString("0.000") + "  ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 18 + n);
+                                str += " 1路功率因数：" + (rdata / 1000f).ToString("0.000") + "  ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 20 + n);
-                                str += " 1路频率：" + ((float)rdata / (float)100).ToString("0.00") + "  Hz ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 20 + n);
+                                str += " 1路频率：" + (rdata / 100f).ToString("0.00") + "  Hz ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 22 + n);
-                                str += " 2路电压：" + ((float)rdata / (float)100).ToString("0.00") + " V ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 22 + n);
+                                str += " 2路电压：" + (rdata / 100f).ToString("0.00") + " V ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 24 + n);
-                                str += " 2路电流：" + ((float)rdata / (float)100).ToString("0.000") + " A ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 24 + n);
+                                str += " 2路电流：" + (rdata / 100f).ToString("0.000") + " A ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 26 + n);
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 26 + n);
                                 str += " 2路有功功率：" + ((float)rdata).ToString() + " W ";
 
-                                rdata = (uint)ClassA.MODBUS.ArrayToUIn32(ClassA.s4G.ucReceiveData, 28 + n);
-                                str += " 2路有功电能：" + ((float)rdata / (float)100).ToString("0.00") + " kWh ";
+                                rdata = ClassA.MODBUS.ArrayToUIn32(ClassA.s4G.ucReceiveData, 28 + n);
+                                str += " 2路有功电能：" + (rdata / 100f).ToString("0.00") + " kWh ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 32 + n);
-                                str += " 2路功率因数：" + ((float)rdata / (float)1000).ToString("0.000") + "  ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 32 + n);
+                                str += " 2路功率因数：" + (rdata / 1000f).ToString("0.000") + "  ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 34 + n);
-                                str += " 2路频率：" + ((float)rdata / (float)100).ToString("0.00") + "  Hz ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 34 + n);
+                                str += " 2路频率：" + (rdata / 100f).ToString("0.00") + "  Hz ";
                                 break;
                             case 329:
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 8 + n);
-                                str = " 电压：" + ((float)rdata / (float)100).ToString("0.00") + " V ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 8 + n);
+                                str = " 电压：" + (rdata / 100f).ToString("0.00") + " V ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 10 + n);
-                                str += " 电流：" + ((float)rdata / (float)1000).ToString("0.000") + " A ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 10 + n);
+                                str += " 电流：" + (rdata / 1000f).ToString("0.000") + " A ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 12 + n);
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 12 + n);
                                 str += " 有功功率：" + ((float)rdata).ToString() + " W ";
 
-                                rdata = (uint)ClassA.MODBUS.ArrayToUIn32(ClassA.s4G.ucReceiveData, 14 + n);
-                                str += " 正向有功电能：" + ((float)rdata / (float)3200).ToString("0.00") + " kWh ";
+                                rdata = ClassA.MODBUS.ArrayToUIn32(ClassA.s4G.ucReceiveData, 14 + n);
+                                str += " 正向有功电能：" + (rdata / 3200f).ToString("0.00") + " kWh ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 18 + n);
-                                str += " 功率因数：" + ((float)rdata / (float)1000).ToString("0.000") + "  ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 18 + n);
+                                str += " 功率因数：" + (rdata / 1000f).ToString("0.000") + "  ";
 
-                                rdata = (uint)ClassA.MODBUS.ArrayToUIn32(ClassA.s4G.ucReceiveData, 20 + n);
-                                str += " 反向有功电能：" + ((float)rdata / (float)3200).ToString("0.00") + " kWh ";
+                                rdata = ClassA.MODBUS.ArrayToUIn32(ClassA.s4G.ucReceiveData, 20 + n);
+                                str += " 反向有功电能：" + (rdata / 3200f).ToString("0.00") + " kWh ";
 
                                 // This is a single byte, not a word. 1 appends 反向, and any other
                                 // value appends 正向.
                                 str += ClassA.s4G.ucReceiveData[24 + n] == 1 ? "反向" : "正向";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 26 + n);
-                                str += " 频率：" + ((float)rdata / (float)100).ToString("0.00") + "  Hz ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 26 + n);
+                                str += " 频率：" + (rdata / 100f).ToString("0.00") + "  Hz ";
                                 break;
                             case 803:
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 8 + n);
-                                str = " A路电压：" + ((float)rdata / (float)100).ToString("0.00") + " V ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 8 + n);
+                                str = " A路电压：" + (rdata / 100f).ToString("0.00") + " V ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 10 + n);
-                                str += " A路电流：" + ((float)rdata / (float)100).ToString("0.000") + " A ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 10 + n);
+                                str += " A路电流：" + (rdata / 100f).ToString("0.000") + " A ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 12 + n);
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 12 + n);
                                 str += " A路有功功率：" + ((float)rdata).ToString() + " W ";
 
-                                rdata = (uint)ClassA.MODBUS.ArrayToUIn32(ClassA.s4G.ucReceiveData, 14 + n);
+                                rdata = ClassA.MODBUS.ArrayToUIn32(ClassA.s4G.ucReceiveData, 14 + n);
                                 // Energy for this model is divided by 800: a raw 8000 is 10.00
                                 // kWh.
-                                str += " A路正向有功电能：" + ((float)rdata / (float)800).ToString("0.00") + " kWh ";
+                                str += " A路正向有功电能：" + (rdata / 800f).ToString("0.00") + " kWh ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 18 + n);
-                                str += " A路功率因数：" + ((float)rdata / (float)1000).ToString("0.000") + "  ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 18 + n);
+                                str += " A路功率因数：" + (rdata / 1000f).ToString("0.000") + "  ";
 
-                                rdata = (uint)ClassA.MODBUS.ArrayToUIn32(ClassA.s4G.ucReceiveData, 20 + n);
-                                str += " A路反向向有功电能：" + ((float)rdata / (float)800).ToString("0.00") + " kWh ";
+                                rdata = ClassA.MODBUS.ArrayToUIn32(ClassA.s4G.ucReceiveData, 20 + n);
+                                str += " A路反向向有功电能：" + (rdata / 800f).ToString("0.00") + " kWh ";
                                 break;
                             case 4144:
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 8 + n);
-                                str = " 电压：" + ((float)rdata / (float)100).ToString("0.00") + " V ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 8 + n);
+                                str = " 电压：" + (rdata / 100f).ToString("0.00") + " V ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 10 + n);
-                                str += " 电流：" + ((float)rdata / (float)100).ToString("0.00") + " A ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 10 + n);
+                                str += " 电流：" + (rdata / 100f).ToString("0.00") + " A ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 12 + n);
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 12 + n);
                                 str += " 功率：" + ((float)rdata).ToString() + " W ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 14 + n);
-                                str += " 功率因数：" + ((float)rdata / (float)1000).ToString("0.000") + "  ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 14 + n);
+                                str += " 功率因数：" + (rdata / 1000f).ToString("0.000") + "  ";
 
-                                rdata = (uint)ClassA.MODBUS.ArrayToUIn32(ClassA.s4G.ucReceiveData, 16 + n);
-                                str += " 有功电能：" + ((float)rdata / (float)100).ToString("0.00") + " kWh ";
+                                rdata = ClassA.MODBUS.ArrayToUIn32(ClassA.s4G.ucReceiveData, 16 + n);
+                                str += " 有功电能：" + (rdata / 100f).ToString("0.00") + " kWh ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 20 + n);
-                                str += " 频率：" + ((float)rdata / (float)100).ToString("0.00") + "  Hz ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 20 + n);
+                                str += " 频率：" + (rdata / 100f).ToString("0.00") + "  Hz ";
 
                                 // The switch state word at 24 is read before the alarm word at 22,
                                 // so the switch text comes first. Values other than 0 and 1 add
                                 // nothing.
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 24 + n);
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 24 + n);
                                 switch (rdata)
                                 {
                                     case 0:
@@ -349,7 +349,7 @@ namespace Sunny.UI.Demo
                                 // Bits 0-2 each add a label, so 0x05 adds 过压 and 过流. 正常 appears
                                 // only when the whole word is 0, so a word with only other bits
                                 // set adds no label.
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 22 + n);
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 22 + n);
                                 if ((rdata & 0x01) == 0x01)
                                 {
                                     str += " 过压 ";
@@ -368,42 +368,42 @@ namespace Sunny.UI.Demo
                                 }
                                 break;
                             case 321:
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 8 + n);
-                                str = " 1路电压：" + ((float)rdata / (float)100).ToString("0.00") + " V ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 8 + n);
+                                str = " 1路电压：" + (rdata / 100f).ToString("0.00") + " V ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 10 + n);
-                                str += " 1路电流：" + ((float)rdata / (float)1000).ToString("0.000") + " A ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 10 + n);
+                                str += " 1路电流：" + (rdata / 1000f).ToString("0.000") + " A ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 12 + n);
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 12 + n);
                                 str += " 1路有功功率：" + ((float)rdata).ToString() + " W ";
 
-                                rdata = (uint)ClassA.MODBUS.ArrayToUIn32(ClassA.s4G.ucReceiveData, 14 + n);
-                                str += " 1路有功电能：" + ((float)rdata / (float)100).ToString("0.00") + " kWh ";
+                                rdata = ClassA.MODBUS.ArrayToUIn32(ClassA.s4G.ucReceiveData, 14 + n);
+                                str += " 1路有功电能：" + (rdata / 100f).ToString("0.00") + " kWh ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 18 + n);
-                                str += " 1路功率因数：" + ((float)rdata / (float)1000).ToString("0.000") + "  ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 18 + n);
+                                str += " 1路功率因数：" + (rdata / 1000f).ToString("0.000") + "  ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 20 + n);
-                                str += " 1路频率：" + ((float)rdata / (float)100).ToString("0.00") + "  Hz ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 20 + n);
+                                str += " 1路频率：" + (rdata / 100f).ToString("0.00") + "  Hz ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 22 + n);
-                                str += " 2路电压：" + ((float)rdata / (float)100).ToString("0.00") + " V ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 22 + n);
+                                str += " 2路电压：" + (rdata / 100f).ToString("0.00") + " V ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 24 + n);
-                                str += " 2路电流：" + ((float)rdata / (float)100).ToString("0.000") + " A ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 24 + n);
+                                str += " 2路电流：" + (rdata / 100f).ToString("0.000") + " A ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 26 + n);
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 26 + n);
                                 str += " 2路有功功率：" + ((float)rdata).ToString() + " W ";
 
-                                rdata = (uint)ClassA.MODBUS.ArrayToUIn32(ClassA.s4G.ucReceiveData, 28 + n);
-                                str += " 2路有功电能：" + ((float)rdata / (float)100).ToString("0.00") + " kWh ";
+                                rdata = ClassA.MODBUS.ArrayToUIn32(ClassA.s4G.ucReceiveData, 28 + n);
+                                str += " 2路有功电能：" + (rdata / 100f).ToString("0.00") + " kWh ";
 
                                 // Bytes 32-33 of this record are not read.
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 34 + n);
-                                str += " 2路功率因数：" + ((float)rdata / (float)1000).ToString("0.000") + "  ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 34 + n);
+                                str += " 2路功率因数：" + (rdata / 1000f).ToString("0.000") + "  ";
 
-                                rdata = (ushort)ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 36 + n);
-                                str += " 2路频率：" + ((float)rdata / (float)100).ToString("0.00") + "  Hz ";
+                                rdata = ClassA.MODBUS.ArrayToUInt16(ClassA.s4G.ucReceiveData, 36 + n);
+                                str += " 2路频率：" + (rdata / 100f).ToString("0.00") + "  Hz ";
                                 break;
                         }
 

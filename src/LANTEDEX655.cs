@@ -20,7 +20,7 @@ namespace Sunny.UI.Demo
         {
             byte[] DATA;
 
-            switch ((int)GlobalData.ControlWay)
+            switch (GlobalData.ControlWay)
             {
 
                 case (int)GlobalData.Type.RS485:
@@ -258,7 +258,7 @@ namespace Sunny.UI.Demo
 
 
 
-            switch ((int)GlobalData.ControlWay)
+            switch (GlobalData.ControlWay)
             {
 
                 case (int)GlobalData.Type.RS485:
@@ -301,7 +301,7 @@ namespace Sunny.UI.Demo
 
             int i;
 
-            switch ((int)GlobalData.ControlWay)
+            switch (GlobalData.ControlWay)
             {
 
                 case (int)GlobalData.Type.RS485:
@@ -481,7 +481,7 @@ namespace Sunny.UI.Demo
 
 
                 byte[] DATA;
-                switch ((int)GlobalData.ControlWay)
+                switch (GlobalData.ControlWay)
                 {
                     case (int)GlobalData.Type.RS485:
                         CommonRes.Read_03(MODBUS.Deceice, 3, index, 3);
@@ -516,7 +516,7 @@ namespace Sunny.UI.Demo
                     return;
                 }
 
-                switch ((int)GlobalData.ControlWay)
+                switch (GlobalData.ControlWay)
                 {
                   
                     case (int)GlobalData.Type.RS485:
@@ -558,7 +558,7 @@ namespace Sunny.UI.Demo
 
 
                 int Rxlen = 0;
-                if ((int)GlobalData.ControlWay == (int)GlobalData.Type.RS485)
+                if (GlobalData.ControlWay == (int)GlobalData.Type.RS485)
                 {
                     Rxlen = CommonRes.UART_JustReceive(MODBUS.ucRxData, 255, 500);
                     if (Rxlen != 0) break;
