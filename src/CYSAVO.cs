@@ -1,6 +1,6 @@
 namespace CYSAVO
 {
-    /// <summary>Codes of the PC-to-terminal commands, as LANTEDEX339_3T.ClockAndServers.cs writes them as literals.</summary>
+    /// <summary>Codes of the PC-to-terminal commands: the clock, the server texts and the link timeout.</summary>
     public enum LteCommand : ushort
     {
         MBUS_TCPIPA_TO_CPU_REQ_DATE_TIME = 0x1002,

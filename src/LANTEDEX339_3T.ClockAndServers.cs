@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using CYSAVO;
 using FCommon1;
 using Sunny.UI.ClassA;
 
@@ -25,7 +26,7 @@ namespace Sunny.UI.Demo
             //串口指令发送
             if (GlobalData.ControlFlag_RS485)
             {
-                if (!CommonRes.Wrtie_10(MODBUS.Deceice, 0x10, 0x01a1, _wordCount, MODBUS.ucTxData, 1000))
+                if (!CommonRes.Wrtie_10(MODBUS.Deceice, (byte)MODBUSCOMD.Wrtie_Holding_Register, 0x01a1, _wordCount, MODBUS.ucTxData, 1000))
                 {
                     ShowErrorTip("修改失败");
                 }
@@ -42,7 +43,7 @@ namespace Sunny.UI.Demo
                 {
                     s4G.BUFF[0] = 0x03;
                     s4G.BUFF[1] = 0x03;
-                    s4G.SendData(0x1004, s4G.BUFF, 2);
+                    s4G.SendData((ushort)LteCommand.MBUS_TCPIPA_TO_CPU_SET_SCADA_IP, s4G.BUFF, 2);
                 }
                 else                   //有数据要保存
                 {
@@ -52,7 +53,7 @@ namespace Sunny.UI.Demo
                     // The text is closed with 0x3B, so the frame is 2 header bytes, the text and
                     // the terminator: 4 text bytes give a length of 7.
                     s4G.BUFF[txdata.Length + 2] = 0x3b;
-                    s4G.SendData(0x1004, s4G.BUFF, txdata.Length + 3);
+                    s4G.SendData((ushort)LteCommand.MBUS_TCPIPA_TO_CPU_SET_SCADA_IP, s4G.BUFF, txdata.Length + 3);
                 }
             }
         }
@@ -66,7 +67,7 @@ namespace Sunny.UI.Demo
             //串口指令发送
             if (GlobalData.ControlFlag_RS485)
             {
-                if (!CommonRes.Wrtie_10(MODBUS.Deceice, 0x10, 0x01ba, _wordCount, MODBUS.ucTxData, 1000))
+                if (!CommonRes.Wrtie_10(MODBUS.Deceice, (byte)MODBUSCOMD.Wrtie_Holding_Register, 0x01ba, _wordCount, MODBUS.ucTxData, 1000))
                 {
                     ShowErrorTip("修改失败");
                 }
@@ -81,7 +82,7 @@ namespace Sunny.UI.Demo
                 {
                     s4G.BUFF[0] = 0x03;
                     s4G.BUFF[1] = 0x04;
-                    s4G.SendData(0x1004, s4G.BUFF, 2);
+                    s4G.SendData((ushort)LteCommand.MBUS_TCPIPA_TO_CPU_SET_SCADA_IP, s4G.BUFF, 2);
                 }
                 else                   //有数据要保存
                 {
@@ -89,7 +90,7 @@ namespace Sunny.UI.Demo
                     s4G.BUFF[1] = 0x04;
                     Array.Copy(txdata, 0, s4G.BUFF, 2, txdata.Length);
                     s4G.BUFF[txdata.Length + 2] = 0x3b;
-                    s4G.SendData(0x1004, s4G.BUFF, txdata.Length + 3);
+                    s4G.SendData((ushort)LteCommand.MBUS_TCPIPA_TO_CPU_SET_SCADA_IP, s4G.BUFF, txdata.Length + 3);
                 }
             }
         }
@@ -103,7 +104,7 @@ namespace Sunny.UI.Demo
             //串口指令发送
             if (GlobalData.ControlFlag_RS485)
             {
-                if (!CommonRes.Wrtie_10(MODBUS.Deceice, 0x10, 0x01d3, _wordCount, MODBUS.ucTxData, 1000))
+                if (!CommonRes.Wrtie_10(MODBUS.Deceice, (byte)MODBUSCOMD.Wrtie_Holding_Register, 0x01d3, _wordCount, MODBUS.ucTxData, 1000))
                 {
                     ShowErrorTip("修改失败");
                 }
@@ -118,7 +119,7 @@ namespace Sunny.UI.Demo
                 {
                     s4G.BUFF[0] = 0x03;
                     s4G.BUFF[1] = 0x05;
-                    s4G.SendData(0x1004, s4G.BUFF, 2);
+                    s4G.SendData((ushort)LteCommand.MBUS_TCPIPA_TO_CPU_SET_SCADA_IP, s4G.BUFF, 2);
                 }
                 else                   //有数据要保存
                 {
@@ -126,7 +127,7 @@ namespace Sunny.UI.Demo
                     s4G.BUFF[1] = 0x05;
                     Array.Copy(txdata, 0, s4G.BUFF, 2, txdata.Length);
                     s4G.BUFF[txdata.Length + 2] = 0x3b;
-                    s4G.SendData(0x1004, s4G.BUFF, txdata.Length + 3);
+                    s4G.SendData((ushort)LteCommand.MBUS_TCPIPA_TO_CPU_SET_SCADA_IP, s4G.BUFF, txdata.Length + 3);
                 }
             }
         }
@@ -143,7 +144,7 @@ namespace Sunny.UI.Demo
         {
             if (GlobalData.ControlFlag_RS485)
             {
-                if (!CommonRes.Read_03(MODBUS.Deceice, 0x00000003, 0x0000016b, 0x00000003))
+                if (!CommonRes.Read_03(MODBUS.Deceice, (byte)MODBUSCOMD.Read_Holding_Register, 0x16B, 0x03))
                 {
                     // A failed read returns with no tip shown.
                     return;
@@ -189,7 +190,7 @@ namespace Sunny.UI.Demo
                 bf[0] = 0x02;
                 // Only bf[0] is sent. This path only sends the request and does not update the
                 // picker.
-                s4G.SendData(0x1002, bf, 1);
+                s4G.SendData((ushort)LteCommand.MBUS_TCPIPA_TO_CPU_REQ_DATE_TIME, bf, 1);
             }
         }
 
@@ -206,7 +207,7 @@ namespace Sunny.UI.Demo
             _txdata[5] = (byte)(uiDatetimePicker1.Value.Year % 2000);
             if (GlobalData.ControlFlag_RS485)
             {
-                if (!CommonRes.Wrtie_10(MODBUS.Deceice, 0x10, 0x0000016b, 0x00000003, _txdata, 1000))
+                if (!CommonRes.Wrtie_10(MODBUS.Deceice, (byte)MODBUSCOMD.Wrtie_Holding_Register, 0x16B, 0x03, _txdata, 1000))
                 {
                     ShowErrorTip("修改失败");
                 }
@@ -221,7 +222,7 @@ namespace Sunny.UI.Demo
                 // is that byte plus the 6 time bytes.
                 s4G.BUFF[0] = 0x01;
                 Array.Copy(_txdata, 0, s4G.BUFF, 1, _txdata.Length);
-                s4G.SendData(0x1002, s4G.BUFF, 7);
+                s4G.SendData((ushort)LteCommand.MBUS_TCPIPA_TO_CPU_REQ_DATE_TIME, s4G.BUFF, 7);
             }
 
         }
@@ -230,7 +231,7 @@ namespace Sunny.UI.Demo
         {
             if (GlobalData.ControlFlag_RS485)
             {
-                if (!CommonRes.Read_03(MODBUS.Deceice, 0x00000003, 0x0000016e, 0x00000001))
+                if (!CommonRes.Read_03(MODBUS.Deceice, (byte)MODBUSCOMD.Read_Holding_Register, 0x16E, 0x01))
                 {
                     return;
                 }
@@ -246,7 +247,7 @@ namespace Sunny.UI.Demo
             else
             {
                 s4G.BUFF[0] = 0x01;
-                s4G.SendData(0x1005, s4G.BUFF, 1);
+                s4G.SendData((ushort)LteCommand.MBUS_TCPIPA_TO_CPU_REQ_TX_TIME, s4G.BUFF, 1);
             }
         }
 
@@ -257,7 +258,7 @@ namespace Sunny.UI.Demo
                 // Puts the high byte first, the Modbus register byte order.
                 MODBUS.ucTxData[0] = (byte)((uiIntegerUpDown4.Value >> 8) & 0xff);
                 MODBUS.ucTxData[1] = (byte)(uiIntegerUpDown4.Value & 0xff);
-                if (!CommonRes.Wrtie_10(MODBUS.Deceice, 0x10, 0x0000016e, 0x00000001, MODBUS.ucTxData, 1000))
+                if (!CommonRes.Wrtie_10(MODBUS.Deceice, (byte)MODBUSCOMD.Wrtie_Holding_Register, 0x16E, 0x01, MODBUS.ucTxData, 1000))
                 {
                     ShowErrorTip("修改失败");
                 }
@@ -273,7 +274,7 @@ namespace Sunny.UI.Demo
                 s4G.BUFF[0] = 0x02;
                 s4G.BUFF[1] = (byte)((uiIntegerUpDown4.Value >> 8) & 0xff);
                 s4G.BUFF[2] = (byte)(uiIntegerUpDown4.Value & 0xff);
-                s4G.SendData(0x1005, s4G.BUFF, 3);
+                s4G.SendData((ushort)LteCommand.MBUS_TCPIPA_TO_CPU_REQ_TX_TIME, s4G.BUFF, 3);
             }
         }
 

@@ -121,15 +121,15 @@ namespace Sunny.UI.Demo
             this.uiDataGridView3.Rows[index].Cells[2].Value = "";
             byte[] pData = Sunny.UI.ClassA.DLT645.SendData(array, 0x11, 4, bytes);
             UIMessageTip.ShowOk("正在获取" + this.uiDataGridView3.Rows[index].Cells[1].Value.ToString());
-            if (Sunny.UI.ClassA.GlobalData.ControlWay == 0)
+            if (Sunny.UI.ClassA.GlobalData.ControlWay == (int)Sunny.UI.ClassA.GlobalData.Type.RS485)
             {
                 FCommon1.CommonRes.UART_Send(pData, pData.Length);
             }
-            else if (Sunny.UI.ClassA.GlobalData.ControlWay == 1)
+            else if (Sunny.UI.ClassA.GlobalData.ControlWay == (int)Sunny.UI.ClassA.GlobalData.Type.TCP_Client)
             {
                 Sunny.UI.ClassA.TCP_Client.SendData(pData, pData.Length);
             }
-            else if (Sunny.UI.ClassA.GlobalData.ControlWay == 2)
+            else if (Sunny.UI.ClassA.GlobalData.ControlWay == (int)Sunny.UI.ClassA.GlobalData.Type.UDP_Client)
             {
                 UDP_Send(pData);
             }
@@ -173,7 +173,7 @@ namespace Sunny.UI.Demo
                     this.RThread.Abort();
                     return;
                 }
-                if (Sunny.UI.ClassA.GlobalData.ControlWay == 0)
+                if (Sunny.UI.ClassA.GlobalData.ControlWay == (int)Sunny.UI.ClassA.GlobalData.Type.RS485)
                 {
                     Revdatalen = FCommon1.CommonRes.UART_JustReceive(Sunny.UI.ClassA.MODBUS.ucRxData, 255, 500);
                     if (Revdatalen != 0)
