@@ -14,7 +14,7 @@ namespace Sunny.UI.Demo
             {
                 bDataUpdataFlag = false;
 
-                // Plots row Ebuffindex, which the 4098 case filled on an earlier tick. This block
+                // Plots row Ebuffindex, which the RdOutputData case filled on an earlier tick. This block
                 // runs before the switch, so a new frame reaches the chart one tick after it is
                 // decoded.
                 LineChart.Option.AddData("Line1", (double)Ebuffindex, CacheData[Ebuffindex, ChartStep]);
@@ -36,7 +36,7 @@ namespace Sunny.UI.Demo
                 }
 
                 // Keeps the row index bounded. Rows 100-900 of every column move down to 0-800 and
-                // the index drops by 100, so 901 becomes 801. The highest row case 4098 writes is
+                // the index drops by 100, so 901 becomes 801. The highest row case RdOutputData writes is
                 // therefore 900.
                 if (Ebuffindex > 900)
                 {
@@ -61,7 +61,7 @@ namespace Sunny.UI.Demo
             // set it back to 0.
             switch (ClassA.s4G.ReceiveFunc)
             {
-                case 4098:
+                case (int)(ClassA.MODBUS.CMD.RdOutputData):
                     uiScrollingText1.Text = "4G更新数据";
                     TxCount++;
                     uiTextBox1.Text = TxCount.ToString();
@@ -124,7 +124,7 @@ namespace Sunny.UI.Demo
                     // decode it again.
                     ClassA.s4G.ReceiveFunc = 0;
                     break;
-                case 4104://读取器表超级表数据
+                case (int)(ClassA.MODBUS.CMD.eRegRikonFunPara)://读取器表超级表数据
                     ClassA.s4G.ReceiveFunc = 0;
                     // The table holds only the records from this frame, and k numbers them from 1.
                     datas.Clear();
@@ -415,8 +415,8 @@ namespace Sunny.UI.Demo
                     }
                     uiDataGridView1.DataSource = new System.Collections.Generic.List<Data>(datas);
                     break;
-                case 4103://读取器表链表数据
-                    // k is shared with the 4104 case through the switch scope. It is reset here to
+                case (int)(ClassA.MODBUS.CMD.RdReg_Multiple)://读取器表链表数据
+                    // k is shared with the eRegRikonFunPara case through the switch scope. It is reset here to
                     // count list rows.
                     k = 0;
                     // The grid is rebuilt only when the first byte is 1. Otherwise the earlier
@@ -448,15 +448,15 @@ namespace Sunny.UI.Demo
                     }
                     ClassA.s4G.ReceiveFunc = 0;
                     break;
-                case 8194:
+                case (int)(ClassA.MODBUS.CMD.WrReg):
                     break;
-                case 8197:
+                case (int)(ClassA.MODBUS.CMD.WrNReg):
                     break;
                 case 8198:
                     ClassA.s4G.ReceiveFunc = 0;
                     ShowSuccessTip("删除成功");
                     break;
-                case 8196://新建器表
+                case (int)(ClassA.MODBUS.CMD.WrNRegSet)://新建器表
                     // The code is reset before the tip is shown, so the message appears once per
                     // frame.
                     ClassA.s4G.ReceiveFunc = 0;
@@ -678,8 +678,7 @@ namespace Sunny.UI.Demo
             //读取所有器表
             byte[] sndData = new byte[2];
             sndData[0] = 0x00;
-            // 0x1008 is 4104, the code timer1_Tick decodes as the record table.
-            ClassA.s4G.SendData(0x1008, sndData, 0);//获取器表
+            ClassA.s4G.SendData((ushort)ClassA.MODBUS.CMD.eRegRikonFunPara, sndData, 0);//获取器表
         }
     }
 }
