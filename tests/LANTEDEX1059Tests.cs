@@ -191,10 +191,7 @@ namespace Tests
                 if (r == null || frame[1] != 3 || (frame[2] << 8 | frame[3]) != 288) return r;
                 r[6] = 31;
                 r[7] = 2;
-                byte[] crc = MODBUS.CRC16(r, 0, 9);
-                r[9] = crc[1];
-                r[10] = crc[0];
-                return r;
+                return Crc.Append(r.Take(9).ToList());
             }
         }
 

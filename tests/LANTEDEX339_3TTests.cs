@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using Stubs.Devices;
 using Sunny.UI;
-using Sunny.UI.ClassA;
 using Sunny.UI.Demo;
 using Xunit;
 
@@ -47,10 +46,7 @@ namespace Tests
                 byte[] r = base.AnswerModbus(frame);
                 if (r == null || frame[1] != 3 || (frame[2] << 8 | frame[3]) != Clock) return r;
                 r[7] = 13;
-                byte[] crc = MODBUS.CRC16(r, 0, 9);
-                r[9] = crc[1];
-                r[10] = crc[0];
-                return r;
+                return Crc.Append(r.Take(9).ToList());
             }
         }
 
