@@ -372,7 +372,7 @@ namespace Sunny.UI.Demo
             for (int i = 0; i < 4; i++)
             {
                 // The empty-part check must come first because IsNum accepts "".
-                if (ips[i].Length == 0 || IsNum(ips[i]) == false)
+                if (ips[i].Length == 0 || IsNum(ips[i]) == false || !byte.TryParse(ips[i], out _))
                 {
                     ShowErrorTip("请输入正确IP格式");
                     return;
@@ -386,6 +386,11 @@ namespace Sunny.UI.Demo
             data_value[3] = (byte)Int32.Parse(ips[3]);
 
             var portstr = uiTextBox2.Text; //端口号
+            if (!ushort.TryParse(portstr, out _))
+            {
+                ShowErrorTip("请输入正确端口");
+                return;
+            }
             // The port is split big-endian to match the read in uiSymbolButton14. For example,
             // 8080 = 0x1F90 gives 0x1F then 0x90.
             data_value[4] = (byte)(Int32.Parse(portstr) >> 8);

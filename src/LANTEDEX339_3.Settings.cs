@@ -235,7 +235,7 @@ namespace Sunny.UI.Demo
                 return ;
             }
             for (int i = 0; i < 4; i++) {
-                if (SplitData[i].Length == 0 || IsNum(SplitData[i]) == false)
+                if (SplitData[i].Length == 0 || IsNum(SplitData[i]) == false || !byte.TryParse(SplitData[i], out _))
                 {
                     ShowErrorTip("请输入正确IP格式");
                     return;
@@ -248,6 +248,11 @@ namespace Sunny.UI.Demo
                 SendArry[2] = (byte)int.Parse(SplitData[2]);
                 SendArry[3] = (byte)int.Parse(SplitData[3]);
                 string portstr = uiTextBox2.Text;
+                if (!ushort.TryParse(portstr, out _))
+                {
+                    ShowErrorTip("请输入正确端口");
+                    return;
+                }
                 // Port high byte first: 8080 is sent as 0x1F, 0x90.
                 SendArry[4] = (byte)(int.Parse(portstr) >> 8);
                 SendArry[5] = (byte)(int.Parse(portstr) & 0xff);

@@ -250,7 +250,7 @@ namespace Sunny.UI.Demo
             {
                 for (int i = 0; i < 4; i++)
                 {
-                    if (!IsNum(ips[i]))
+                    if (!IsNum(ips[i]) || !byte.TryParse(ips[i], out _))
                     {
                         ShowErrorTip("请输入正确IP格式");
                         return;
@@ -258,8 +258,7 @@ namespace Sunny.UI.Demo
                 }
             }
             // Frame matches the 0x21A read: four address bytes, then port high byte and low byte,
-            // for example 5000 gives 0x13, 0x88. The (byte) cast keeps only the low 8 bits, so 256
-            // would go out as 0.
+            // for example 5000 gives 0x13, 0x88.
             byte[] ucTxdata = new byte[6];
             ucTxdata[0] = (byte)int.Parse(ips[0]);
             ucTxdata[1] = (byte)int.Parse(ips[1]);
@@ -267,6 +266,11 @@ namespace Sunny.UI.Demo
             ucTxdata[3] = (byte)int.Parse(ips[3]);
 
             string port = uiTextBox2.Text;
+            if (!ushort.TryParse(port, out _))
+            {
+                ShowErrorTip("请输入正确端口");
+                return;
+            }
             ucTxdata[4] = (byte)(int.Parse(port) >> 8);
             ucTxdata[5] = (byte)(int.Parse(port) & 0xFF);
             if (ClassA.GlobalData.ControlFlag_RS485)

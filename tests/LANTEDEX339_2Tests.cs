@@ -95,6 +95,13 @@ namespace Tests
             C<UITextBox>(p, "uiTextBox6").Text = "192.168..1";
             Harness.Call(p, "uiSymbolButton13_Click");
             Assert.Equal("Error: 请输入正确IP格式", UIMessageTip.LastTip);
+            C<UITextBox>(p, "uiTextBox6").Text = "10.0.0.300";
+            Harness.Call(p, "uiSymbolButton13_Click");
+            Assert.Equal("Error: 请输入正确IP格式", UIMessageTip.LastTip);
+            C<UITextBox>(p, "uiTextBox6").Text = "10.0.0.1";
+            C<UITextBox>(p, "uiTextBox2").Text = "";
+            Harness.Call(p, "uiSymbolButton13_Click");
+            Assert.Equal("Error: 请输入正确端口", UIMessageTip.LastTip);
             Assert.Equal(0xC0A8, m.Memory.Holding[0x21A]);
         }
 
