@@ -188,7 +188,7 @@ namespace Sunny.UI.Demo
 
             text = uiTextBox1.Text;
             string[] temp = text.Split('.');
-            if (temp.Length != 4)
+            if (temp.Length != 4 || !Array.TrueForAll(temp, part => byte.TryParse(part, out _)))
             {
                 this.ShowErrorTip("设置设备IP错误");
                 return;
@@ -200,7 +200,7 @@ namespace Sunny.UI.Demo
 
             text = uiTextBox2.Text;
             temp = text.Split('.');
-            if (temp.Length != 4)
+            if (temp.Length != 4 || !Array.TrueForAll(temp, part => byte.TryParse(part, out _)))
             {
                 this.ShowErrorTip("设置设备子网掩码错误");
                 return;
@@ -212,7 +212,7 @@ namespace Sunny.UI.Demo
 
             text = uiTextBox3.Text;
             temp = text.Split('.');
-            if (temp.Length != 4)
+            if (temp.Length != 4 || !Array.TrueForAll(temp, part => byte.TryParse(part, out _)))
             {
                 this.ShowErrorTip("设置设备网关错误");
                 return;

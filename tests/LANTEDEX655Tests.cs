@@ -114,10 +114,13 @@ namespace Tests
         {
             var page = Serial(out var model);
             Harness.Call(page, "uiSymbolButton4_Click");
-            Harness.Get<UITextBox>(page, "uiTextBox1").Text = "10.0.5";
-            Harness.Call(page, "uiSymbolButton5_Click");
-            Assert.Equal("Error: 设置设备IP错误", UIMessageTip.LastTip);
-            Assert.Equal(0xC0A8, model.Memory.Holding[23]);
+            foreach (string ip in new[] { "10.0.5", "10.0.5.300", "10.0.x.5" })
+            {
+                Harness.Get<UITextBox>(page, "uiTextBox1").Text = ip;
+                Harness.Call(page, "uiSymbolButton5_Click");
+                Assert.Equal("Error: 设置设备IP错误", UIMessageTip.LastTip);
+                Assert.Equal(0xC0A8, model.Memory.Holding[23]);
+            }
         }
 
         [Fact]
