@@ -211,7 +211,7 @@ namespace Sunny.UI.Demo
                 {
                     int num = int.Parse(this.uiDataGridView3.Rows[Sunny.UI.ClassA.DLT645.index].Cells[5].Value.ToString());
                     double d2 = (double)Sunny.UI.ClassA.DLT645.ConvertBCDToInt(Sunny.UI.ClassA.DLT645_Frame.DATA, 4 + len, num) / Math.Pow(10.0, (double)Sunny.UI.ClassA.DLT645.SubNum);
-                    this.uiDataGridView3.Rows[i].Cells[2].Value = d2.ToString(Sunny.UI.ClassA.DLT645.SubFormat);
+                    Invoke(new Action<int, int, string>(Write_uiDataGridView3_Data), i, 2, d2.ToString(Sunny.UI.ClassA.DLT645.SubFormat));
                     len += num;
                 }
             }
@@ -219,7 +219,7 @@ namespace Sunny.UI.Demo
             {
                 int num = int.Parse(this.uiDataGridView3.Rows[Sunny.UI.ClassA.DLT645.index].Cells[5].Value.ToString());
                 double d2 = (double)Sunny.UI.ClassA.DLT645.ConvertBCDToInt(Sunny.UI.ClassA.DLT645_Frame.DATA, 4, num) / Math.Pow(10.0, (double)Sunny.UI.ClassA.DLT645.SubNum);
-                this.uiDataGridView3.Rows[Sunny.UI.ClassA.DLT645.index].Cells[2].Value = d2.ToString(Sunny.UI.ClassA.DLT645.SubFormat);
+                Invoke(new Action<int, int, string>(Write_uiDataGridView3_Data), Sunny.UI.ClassA.DLT645.index, 2, d2.ToString(Sunny.UI.ClassA.DLT645.SubFormat));
 
             }
             this.RThread.Abort();

@@ -583,7 +583,7 @@ namespace Sunny.UI.Demo
 
                 }
 
-                Write_uiDataGridView4_Data(DLT645.RowIndex, 1, info);
+                Invoke(new Action<int, int, string>(Write_uiDataGridView4_Data), DLT645.RowIndex, 1, info);
             }
             else
             {
@@ -596,7 +596,7 @@ namespace Sunny.UI.Demo
 
                     }
 
-                    Write_uiDataGridView4_Data(i, 1, info);
+                    Invoke(new Action<int, int, string>(Write_uiDataGridView4_Data), i, 1, info);
 
                 }
             }

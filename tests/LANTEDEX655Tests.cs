@@ -202,15 +202,20 @@ namespace Tests
         {
             var page = Serial(out var model);
             var grid = Harness.Get<UIDataGridView>(page, "uiDataGridView4");
-            Click(page, "uiDataGridView4", 2, 2);
-            PumpUntil(() => grid.Rows[2].Cells[1].Value as string != "");
-            Assert.Equal("000000000003", grid.Rows[2].Cells[1].Value);
+            Control.CheckForIllegalCrossThreadCalls = true;    // as under a debugger: the read threads must hand their cells to the page's thread
+            try
+            {
+                Click(page, "uiDataGridView4", 2, 2);
+                PumpUntil(() => grid.Rows[2].Cells[1].Value as string != "");
+                Assert.Equal("000000000003", grid.Rows[2].Cells[1].Value);
 
-            grid.Rows[2].Cells[1].Value = "112233445566";
-            Click(page, "uiDataGridView4", 2, 3);
-            Assert.Equal(0x6655, model.Memory.Holding[78]);
-            Assert.Equal(0x2211, model.Memory.Holding[80]);
-            Assert.Equal("220.1", ReadItem(page, "电压", 0, "112233445566"));
+                grid.Rows[2].Cells[1].Value = "112233445566";
+                Click(page, "uiDataGridView4", 2, 3);
+                Assert.Equal(0x6655, model.Memory.Holding[78]);
+                Assert.Equal(0x2211, model.Memory.Holding[80]);
+                Assert.Equal("220.1", ReadItem(page, "电压", 0, "112233445566"));
+            }
+            finally { Control.CheckForIllegalCrossThreadCalls = false; }
 
             grid.Rows[2].Cells[1].Value = "1122";
             Click(page, "uiDataGridView4", 2, 3);
