@@ -616,9 +616,9 @@ namespace Sunny.UI.Demo
             Buff[0] = 0x02;
             for (int i = 0; i < Rows - 1; i++)
             {
-                byte[] Buff1 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[0].Value.ToString());
-                byte[] Buff2 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[1].Value.ToString());
-                byte[] Buff3 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[2].Value.ToString());
+                byte[] Buff1 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[0].Value?.ToString());
+                byte[] Buff2 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[1].Value?.ToString());
+                byte[] Buff3 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[2].Value?.ToString());
 
                 // Each cell must parse to exactly two bytes, because exactly two bytes per cell
                 // are copied.

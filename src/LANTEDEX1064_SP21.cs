@@ -351,9 +351,9 @@ namespace Sunny.UI.Demo
             ucTxData[0] = 0x02;
             for (int i = 0; i < a - 1; i++)
             {
-                byte[] source = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[0].Value.ToString());
-                byte[] source2 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[1].Value.ToString());
-                byte[] source3 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[2].Value.ToString());
+                byte[] source = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[0].Value?.ToString());
+                byte[] source2 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[1].Value?.ToString());
+                byte[] source3 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[2].Value?.ToString());
                 // Each cell must convert to exactly two bytes; any other length is rejected here.
                 if (source2.Length != 2 || source.Length != 2 || source3.Length != 2)
                 {

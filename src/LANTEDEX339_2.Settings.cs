@@ -545,12 +545,12 @@ namespace Sunny.UI.Demo
 
             for (int i = 0; i < count-1; i++)
             {
-                Byte[] buffer0 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[0].Value.ToString());
-                Byte[] buffer1 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[1].Value.ToString());
-                Byte[] buffer2 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[2].Value.ToString());
+                Byte[] buffer0 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[0].Value?.ToString());
+                Byte[] buffer1 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[1].Value?.ToString());
+                Byte[] buffer2 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[2].Value?.ToString());
 
-                // Each cell may decode to at most two bytes so that it fits its 2-byte slot.
-                if ((buffer1.Length > 2) || (buffer0.Length > 2) || (buffer2.Length > 2))
+                // Each cell must decode to exactly two bytes, its 2-byte slot; an empty cell gives none.
+                if ((buffer1.Length != 2) || (buffer0.Length != 2) || (buffer2.Length != 2))
                 {
                     ShowWarningTip("请检查数据");
                     return;

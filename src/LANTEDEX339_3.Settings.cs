@@ -372,6 +372,7 @@ namespace Sunny.UI.Demo
             if (RowsCount == 1)
             {
                 ShowWarningTip("请输入数据");
+                return;
             }
             // Layout is command byte 0x02, then six bytes per row, each cell as exactly two bytes.
             // With 2 filled rows the sent length is 3*6 - 5 = 13 = 1 + 2*6.
@@ -379,9 +380,9 @@ namespace Sunny.UI.Demo
             sendbytes[0] = 0x02;
             for (int i = 0; i < RowsCount - 1; i++)
             {
-                byte[] RowData1 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[0].Value.ToString());
-                byte[] RowData2 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[1].Value.ToString());
-                byte[] RowData3 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[2].Value.ToString());
+                byte[] RowData1 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[0].Value?.ToString());
+                byte[] RowData2 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[1].Value?.ToString());
+                byte[] RowData3 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[2].Value?.ToString());
                 if (RowData2.Length != 2 || RowData1.Length != 2 || RowData3.Length != 2)
                 {
                     ShowWarningTip("请检查数据");

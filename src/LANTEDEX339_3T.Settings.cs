@@ -426,9 +426,9 @@ namespace Sunny.UI.Demo
             p[0] = 0X02;
             for (int i = 0; i < rowCount - 1; i++)
             {
-                byte[] p1 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[0].Value.ToString());
-                byte[] p2 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[1].Value.ToString());
-                byte[] p3 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[2].Value.ToString());
+                byte[] p1 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[0].Value?.ToString());
+                byte[] p2 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[1].Value?.ToString());
+                byte[] p3 = myConverter.GetByteByInputHex(uiDataGridView2.Rows[i].Cells[2].Value?.ToString());
                 // Each cell has to give exactly two bytes for the copies below.
                 if (p2.Length != 2 || p1.Length != 2 || p3.Length != 2)
                 {

@@ -164,6 +164,9 @@ namespace Tests
             grid.Rows[0].Cells[2].Value = "1";                // one byte where two are sent
             Harness.Call(p, "uiSymbolButton16_Click");
             Assert.Equal("Warning: 请检查数据", UIMessageTip.LastTip);
+            grid.Rows[0].Cells[2].Value = null;               // a cell left empty
+            Harness.Call(p, "uiSymbolButton16_Click");
+            Assert.Equal("Warning: 请检查数据", UIMessageTip.LastTip);
             grid.Rows[0].Cells[2].Value = "0100";
             Harness.Call(p, "uiSymbolButton16_Click");
             Assert.True(Harness.Until(() => { var list = m.List.ToArray(); return list.Length > 0 && list[0][4] == 1; }));   // rebuilt on the device's thread

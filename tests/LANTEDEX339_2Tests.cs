@@ -154,7 +154,13 @@ namespace Tests
             Harness.Call(p, "uiSymbolButton17_Click");
             Assert.True(Harness.Until(() => "0001".Equals(Rows(p)[0].Cells[0].Value)));
             Assert.Equal(new object[] { "0001", "0010", "0100", "0002", "" }, new[] { Rows(p)[0].Cells[0].Value, Rows(p)[0].Cells[1].Value, Rows(p)[0].Cells[2].Value, Rows(p)[1].Cells[0].Value, Rows(p)[2].Cells[0].Value });
+            Rows(p)[2].Cells[0].Value = "3";                           // one byte where two are sent
+            Harness.Call(p, "uiSymbolButton16_Click");
+            Assert.Equal("Warning: 请检查数据", UIMessageTip.LastTip);
             Rows(p)[2].Cells[0].Value = "0003";
+            Rows(p)[2].Cells[1].Value = null;                          // a cell left empty
+            Harness.Call(p, "uiSymbolButton16_Click");
+            Assert.Equal("Warning: 请检查数据", UIMessageTip.LastTip);
             Rows(p)[2].Cells[1].Value = "0010";
             Rows(p)[2].Cells[2].Value = "0102";
             UIMessageTip.LastTip = null;

@@ -278,6 +278,15 @@ namespace Tests
             Ctl<UIDataGridView>("uiDataGridView2").Rows[1].Cells[0].Value = "9";
             Click("uiSymbolButton16_Click");
             Assert.Equal("Warning: 请检查数据", UIMessageTip.LastTip);
+            Ctl<UIDataGridView>("uiDataGridView2").Rows[1].Cells[0].Value = null;   // a cell left empty
+            Click("uiSymbolButton16_Click");
+            Assert.Equal("Warning: 请检查数据", UIMessageTip.LastTip);
+            Ctl<UIDataGridView>("uiDataGridView2").Rows.Clear();
+            Ctl<UIDataGridView>("uiDataGridView2").Rows.Add();                      // only the blank entry row: nothing is sent
+            Click("uiSymbolButton16_Click");
+            Harness.Pump(300);
+            Assert.Equal("Warning: 请输入数据", UIMessageTip.LastTip);
+            Assert.Equal(2, M.List.Count);
         }
     }
 
