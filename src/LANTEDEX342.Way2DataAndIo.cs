@@ -345,7 +345,8 @@ namespace Sunny.UI.Demo
 
         private void uiSymbolButton4_Click_1(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(".//log.txt");
+            if (File.Exists(".//log.txt"))
+                System.Diagnostics.Process.Start(".//log.txt");
 
             if ((CommonRes.Read_02(MODBUS.Deceice, 2, 0x0000, 16)) == false) return;
             // The expected length is 3 + 2 data bytes (16 inputs) + 2 CRC = 7, written as 4 + 3.

@@ -225,6 +225,8 @@ namespace Tests
             Assert.True(Harness.Get<UILedBulb>(p, "uiLedBulb34").On);
             Assert.True(Harness.Get<UILedBulb>(p, "uiLedBulb29").On);
             Assert.False(Harness.Get<UILedBulb>(p, "uiLedBulb30").On);
+            Harness.Call(p, "uiSymbolButton4_Click_1");                   // the IO tab's Get State, with no log.txt beside the program
+            Assert.Equal(new[] { 0, 3, 9 }, Group(p, 2).SelectedIndexes);
         }
 
         [Fact]
