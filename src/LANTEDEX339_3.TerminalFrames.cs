@@ -45,6 +45,16 @@ namespace Sunny.UI.Demo
                         }
                     }
                     Ebuffindex = Ebuffindex - 100;
+                    // The chart is drawn again from the moved rows, so the next point follows on from them.
+                    LineChart.Option.Clear();
+                    for (int row = 0; row < Ebuffindex; row++)
+                    {
+                        LineChart.Option.AddData("Line1", row, CacheData[row, ChartStep]);
+                        LineChart.Option.AddData("Line2", row, CacheData[row, ChartStep + 1]);
+                        LineChart.Option.AddData("Line3", row, CacheData[row, ChartStep + 2]);
+                    }
+                    LineChart.Option.XAxis.Max -= 100;
+                    LineChart.Option.XAxis.Min -= 100;
                 }
 
                 LineChart.Refresh();

@@ -68,6 +68,7 @@ namespace Tests
             Click("uiSymbolButton1_Click_1");
             Until(() => Harness.Get<int>(P, "Ebuffindex") != 900);
             Assert.Equal(801, Harness.Get<int>(P, "Ebuffindex"));
+            Assert.Equal(800, Ctl<UILineChart>("LineChart").Option.Series["Line1"].XData.Max());   // the chart moves with the rows
         }
     }
 }
